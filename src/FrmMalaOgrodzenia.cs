@@ -1,0 +1,113 @@
+using System;
+using System.Windows.Forms;
+
+namespace jalrevik
+{
+    /// <summary>
+    /// Okno wprowadzania danych ogrodzenia jako elementu małej architektury i obliczania honorarium za jego projekt.
+    /// </summary>
+    public partial class FrmMalaOgrodzenia : Form
+    {
+        private float dlugoscOgrodzenia = 0;
+
+        private string kategoriaOgrodzenia = null;
+
+        /// <summary>
+        /// Tworzy okno i podłącza źródła danych do tabel projektu, ogrodzeń i małej architektury.
+        /// </summary>
+        public FrmMalaOgrodzenia()
+        {
+            InitializeComponent();
+            // Enter triggers the same calculation as the button.
+            this.AcceptButton = buttonDalej;
+            tabdaneprojektuBindingSource.DataSource = MojeDane.WeltavikDataSet.tab_dane_projektu;
+            tabmalaogrodzeniaBindingSource.DataSource = MojeDane.WeltavikDataSet.tab_mala_ogrodzenia;
+            tabmalaarchitekturaBindingSource.DataSource = MojeDane.WeltavikDataSet.tab_mala_architektura;
+        }
+
+        private void FrmMalaOgrodzenia_Load(object sender, EventArgs e)
+        {
+            // Ensures a category is always selected, so kategoriaOgrodzenia is set before the
+            // table lookup.
+            radioButtonKat1.Checked = true;
+        }
+
+        private void buttonDalej_Click(object sender, EventArgs e)
+        {
+            float wartoscZTabeli = 0;
+            float doZaplaty = 0;
+
+            // Reads the coefficient from the first project row; an empty project table throws
+            // here.
+            float wskaznikW = float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["wskaznik_w"].ToString());
+            // A placeholder row is appended on every click, before validation, so a rejected click
+            // still leaves an extra row; the row stays even when the dialog is cancelled.
+            MojeDane.WeltavikDataSet.tab_mala_architektura.Addtab_mala_architekturaRow(null, 0, 0, 0);
+            // i is the count after the add, so Rows[i - 1] is the row just appended.
+            var i = MojeDane.WeltavikDataSet.tab_mala_architektura.Rows.Count;
+            if (radioButtonKat1.Checked)
+                kategoriaOgrodzenia = "kategoria_1";
+            else if (radioButtonKat2.Checked)
+                kategoriaOgrodzenia = "kategoria_2";
+            else if (radioButtonKat3.Checked)
+                kategoriaOgrodzenia = "kategoria_3";
+            if (!string.IsNullOrEmpty(textBoxPowierzchnia.Text) && !string.IsNullOrEmpty(textBoxNazwa.Text))
+            {
+                if (float.TryParse(textBoxPowierzchnia.Text, out float powierzchniaTemp))
+                {
+                    dlugoscOgrodzenia = powierzchniaTemp;
+                    
+                    MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[i - 1]["nazwa_el_malej_arch"] = textBoxNazwa.Text;
+                    // Stores the raw text, not the parsed number.
+                    MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[i - 1]["powierzchnia_el_malej_arch"] = textBoxPowierzchnia.Text;
+                    
+                    foreach (weltavikDatabaseDataSet.tab_mala_ogrodzeniaRow tabelka in MojeDane.WeltavikDataSet.tab_mala_ogrodzenia)
+                    {
+                        // The first row whose length is at least the entered length supplies the
+                        // rate, so the table must be sorted by ascending length. With no such row,
+                        // wartoscZTabeli stays 0 and the fee is 0.
+                        if (float.Parse(tabelka.dlugosc_ogrodzenia.ToString()) >= dlugoscOgrodzenia)
+                        {
+                            wartoscZTabeli = float.Parse(tabelka[kategoriaOgrodzenia].ToString());
+                            break;
+                        }
+                    }
+
+                    // Example: 120 m, table rate 15, coefficient 1.2 gives 120 * 15 * 1.2 = 2160.
+                    doZaplaty = dlugoscOgrodzenia * wartoscZTabeli * wskaznikW;
+                    MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[i - 1]["honorarium_el_malej_arch"] = doZaplaty;
+                    DialogResult = DialogResult.OK;
+                }
+                else MessageBox.Show("Wprowadź poprawne dane!", "UWAGA!");
+            }
+            else MessageBox.Show("Wprowadź wszystkie dane!", "UWAGA!");
+        }
+
+        private void buttonWstecz_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+        /// <summary>
+        /// Zwraca długosc ogrodzenia, do przechowywania wprowadzonej przez uzytkownika wartosci.
+        /// </summary>
+        public float DlugoscOgrodzenia
+        {
+            get { return dlugoscOgrodzenia; }
+            set { dlugoscOgrodzenia = value; }
+        }
+
+        /// <summary>
+        /// Zwraca kategorie ogrodzenia, do przechowywania wyboru użytwkonika.
+        /// </summary>
+        public string KategoriaOgrodzenia
+        {
+            get { return kategoriaOgrodzenia; }
+            set { kategoriaOgrodzenia = value; }
+        }
+
+        private void FrmMalaOgrodzenia_FormClosed(object sender, FormClosedEventArgs e)
+        {
+
+        }
+    }
+}
