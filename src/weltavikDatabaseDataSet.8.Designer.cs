@@ -814,7 +814,6 @@ namespace jalrevik {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tab_dodatki_18_obliczeniaRow : global::System.Data.DataRow {
             
             private tab_dodatki_18_obliczeniaDataTable tabletab_dodatki_18_obliczenia;

@@ -1,0 +1,9 @@
+namespace jalrevik
+{
+    /// <summary>
+    /// Klasa obiektów małej architektury, wspólna dla okien tego rozdziału (StatyczneDane).
+    /// </summary>
+    public class MalaArchitektura
+    {
+    }
+}
