@@ -51,7 +51,9 @@ namespace jalrevik.Tests
                 ZamknijWszystkie();
                 return;
             }
-            kroki.Dequeue()(nowy);
+            // The step runs after this tick returns: Mono's timer does not tick again while a tick
+            // is running, so a step that opens a nested dialog would wait for ever.
+            nowy.BeginInvoke(kroki.Dequeue(), nowy);
         }
 
         private static void ZamknijWszystkie()
