@@ -25,7 +25,7 @@ namespace jalrevik.Tests
 
             using (Dialogi d = new Dialogi(
                 f => { Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Park"; Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "3000"; Dialogi.Kliknij(f, "buttonDalej"); },
-                Pozniej(f => { Dialogi.Pole<RadioButton>(f, "radioButtonKat3").Checked = true; Dialogi.Kliknij(f, "buttonDodatki"); Dialogi.Kliknij(f, "buttonDalej"); }),
+                f => { Dialogi.Pole<RadioButton>(f, "radioButtonKat3").Checked = true; Dialogi.Kliknij(f, "buttonDodatki"); Dialogi.Kliknij(f, "buttonDalej"); },
                 f => { ((Dodatki9)Dialogi.Pole<Panel>(f, "panel1").Controls[1]).Zaznaczony = true; Dialogi.Kliknij(f, "buttonDalej"); },
                 f => Dialogi.Kliknij(f, "buttonDalej")))
             {
@@ -52,7 +52,7 @@ namespace jalrevik.Tests
             FrmDaneTerenu frm = new FrmDaneTerenu();
 
             using (Dialogi d = new Dialogi(
-                Pozniej(f =>
+                f =>
                 {
                     Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Park";
                     Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "";
@@ -60,7 +60,7 @@ namespace jalrevik.Tests
                     Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "dużo";
                     Dialogi.Kliknij(f, "buttonDalej");
                     Dialogi.Kliknij(f, "buttonWstecz");
-                }), uwaga, uwaga))
+                }, uwaga, uwaga))
             {
                 Assert.Equal(DialogResult.Cancel, frm.ShowDialog());
                 Assert.Equal(0, d.Pozostale);
@@ -69,16 +69,6 @@ namespace jalrevik.Tests
             Assert.Equal(new[] { "UWAGA!", "UWAGA!" }, komunikaty);
             Assert.Equal("", StatyczneDane.MojTeren.NazwaTerenu);
             Assert.Equal(0f, StatyczneDane.MojTeren.PowierzchniaTerenu);
-        }
-
-        /// <summary>
-        /// Runs a step that opens a nested dialog after the driver's tick has returned: under Mono the
-        /// driver's timer does not tick again while a tick runs, so a dialog opened inside it is
-        /// never answered.
-        /// </summary>
-        internal static System.Action<Form> Pozniej(System.Action<Form> krok)
-        {
-            return f => f.BeginInvoke(krok, f);
         }
 
         /// <summary>The table holds exactly one row with these values.</summary>

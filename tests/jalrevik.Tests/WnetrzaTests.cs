@@ -25,7 +25,7 @@ namespace jalrevik.Tests
 
             using (Dialogi d = new Dialogi(
                 f => { Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Salon"; Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "250"; Dialogi.Kliknij(f, "buttonDalej"); },
-                TerenTests.Pozniej(f => { Dialogi.Pole<RadioButton>(f, "radioButtonKat4").Checked = true; Dialogi.Kliknij(f, "buttonDodatki"); Dialogi.Kliknij(f, "buttonDalej"); }),
+                f => { Dialogi.Pole<RadioButton>(f, "radioButtonKat4").Checked = true; Dialogi.Kliknij(f, "buttonDodatki"); Dialogi.Kliknij(f, "buttonDalej"); },
                 f => { ((Dodatki11)Dialogi.Pole<Panel>(f, "panel1").Controls[1]).Zaznaczony = true; Dialogi.Kliknij(f, "buttonDalej"); },
                 f => Dialogi.Kliknij(f, "buttonDalej")))
             {
@@ -52,7 +52,7 @@ namespace jalrevik.Tests
             FrmProjArchWnetrz frm = new FrmProjArchWnetrz();
 
             using (Dialogi d = new Dialogi(
-                TerenTests.Pozniej(f =>
+                f =>
                 {
                     Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Salon";
                     Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "";
@@ -60,7 +60,7 @@ namespace jalrevik.Tests
                     Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "dużo";
                     Dialogi.Kliknij(f, "buttonDalej");
                     Dialogi.Kliknij(f, "buttonWstecz");
-                }), uwaga, uwaga))
+                }, uwaga, uwaga))
             {
                 Assert.Equal(DialogResult.Cancel, frm.ShowDialog());
                 Assert.Equal(0, d.Pozostale);
