@@ -58,6 +58,7 @@ namespace jalrevik
             resources.ApplyResources(this.buttonAnuluj, "buttonAnuluj");
             this.buttonAnuluj.Name = "buttonAnuluj";
             this.buttonAnuluj.UseVisualStyleBackColor = true;
+            this.buttonAnuluj.Click += new System.EventHandler(this.buttonAnuluj_Click);
             // 
             // panel1
             // 

@@ -365,7 +365,7 @@ namespace jalrevik
                 lb3.Top = top;
                 lb3.Left = left;
                 left += lb3.Width + 10;
-                lb3.Text = "Suma dodatków:";
+                lb3.Text = "Honorarium:";
 
                 top += lb3.Height;
                 left = 10;
@@ -407,7 +407,8 @@ namespace jalrevik
                     tbSumaDodWnetrz.Top = top;
                     tbSumaDodWnetrz.Left = left;
                     left = 10;
-                    tbSumaDodWnetrz.Text = MojeDane.WeltavikDataSet.tab_wnetrza.Rows[i]["suma_dodatkow"].ToString();
+                    // tab_mala_architektura has no suma_dodatkow: its fee already holds the surcharges.
+                    tbSumaDodWnetrz.Text = MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[i]["honorarium_el_malej_arch"].ToString();
                     sumaDodatkowElMalej.Add("tbSumaDodElMalej" + i, tbSumaDodWnetrz);
 
                     top += tbNazwaElMalej.Height+10;
@@ -446,6 +447,11 @@ namespace jalrevik
                     string tbWZBud = "tbWskaznikZBud" + i;
                     MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["wskaznik_z"] = wskaznikZBud[tbWZBud].Text;
                 }
+                // The concept, building and executive parts (rows 0..2 of tab_proc_podz_proj), as
+                // FrmObliczanieH1 sums them.
+                float podzial = (float.Parse(MojeDane.WeltavikDataSet.tab_proc_podz_proj.Rows[0]["wartosc_procentowa"].ToString())
+                    + float.Parse(MojeDane.WeltavikDataSet.tab_proc_podz_proj.Rows[1]["wartosc_procentowa"].ToString())
+                    + float.Parse(MojeDane.WeltavikDataSet.tab_proc_podz_proj.Rows[2]["wartosc_procentowa"].ToString())) / 100;
                 // This loop must run after the write-back loop above, because it parses the values
                 // from the rows rather than from the text boxes. Reversing the two would compute
                 // the total from the values as they were before editing.
@@ -453,11 +459,12 @@ namespace jalrevik
                 {
                     // Every factor goes through float.Parse with the current culture, so text that
                     // does not parse throws FormatException. Sections handled earlier have already
-                    // been written by then, and DialogResult is never set. Example: area 100, Z
-                    // 1.2, procent 0.05, wskaznik_w 1.0 and suma_dodatkow 0.1 give 100 * 2970 *
-                    // 1.2 * 0.05 * 1.0 * 1.1 = 19602.
-                    hb += float.Parse(MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["powierzchnia_budynku"].ToString()) *2970
-                        * float.Parse(MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["wskaznik_z"].ToString()) * float.Parse(MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["procent"].ToString())
+                    // been written by then, and DialogResult is never set. FrmObliczanieH1's
+                    // formula: area * mGUS * Z * procent / 100 * W * (1 + suma) * parts. Example:
+                    // area 100, mGUS 2970, Z 1.2, procent 12.5, wskaznik_w 1.0, suma_dodatkow 0.1
+                    // and parts 20 + 40 + 40 give 356400 * 0.125 * 1.0 * 1.1 * 1 = 49005.
+                    hb += float.Parse(MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["powierzchnia_budynku"].ToString()) * float.Parse(MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["wskaznik_mgus"].ToString())
+                        * float.Parse(MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["wskaznik_z"].ToString()) * float.Parse(MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["procent"].ToString()) / 100 * podzial
                         * float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["wskaznik_w"].ToString()) * (1 + float.Parse(MojeDane.WeltavikDataSet.tab_budynki.Rows[i]["suma_dodatkow"].ToString()));
                 }
                 // Rows[0] of tab_dane_projektu must exist, or this throws. The total is stored as
@@ -521,6 +528,11 @@ namespace jalrevik
             // Reached only if every parse and assignment above succeeded. Any exception leaves the
             // dialog open with partial changes already in the data set.
             DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
+
+        private void buttonAnuluj_Click(object sender, EventArgs e)
+        {
+            DialogResult = System.Windows.Forms.DialogResult.Cancel;
         }
 
     }
