@@ -1,0 +1,152 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace jalrevik.Tests
+{
+    [Collection("Baza")]
+    public class StartRaportTests
+    {
+        private readonly Baza baza;
+
+        public StartRaportTests(Baza baza)
+        {
+            this.baza = baza;
+        }
+
+        /// <summary>
+        /// Runs a step that opens a nested dialog from the form's own message loop: under Mono the
+        /// helper's timer does not tick again while a step is still running.
+        /// </summary>
+        private static Action<Form> Potem(Action<Form> krok)
+        {
+            return f => f.BeginInvoke((MethodInvoker)(() => krok(f)));
+        }
+
+        private static string Kwota(decimal h)
+        {
+            return h.ToString("c") + " + VAT";
+        }
+
+        /// <summary>
+        /// FrmGlowna.Wizard's steps: OK steps forward, Cancel steps back. A step that nobody answers
+        /// (Abort) fails the test instead of reopening the step.
+        /// </summary>
+        [Fact]
+        public void WizardLeavesTheNameAndWInTabDaneProjektu()
+        {
+            baza.Start();
+            string prefill = null, tytul = null;
+            DialogResult poOdmowieNazwy = DialogResult.Abort, poOdmowieW = DialogResult.Abort;
+            using (Dialogi d = new Dialogi(
+                f => Dialogi.Kliknij(f, "buttonDalej"),                       // FrmWstep
+                Potem(f => {                                                  // FrmNazwaProjektu
+                    Dialogi.Kliknij(f, "buttonDalej");                        // empty name: refused
+                    poOdmowieNazwy = f.DialogResult;
+                    Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Dom jednorodzinny";
+                    Dialogi.Pole<TextBox>(f, "textBoxInwestor").Text = "Jan Kowalski";
+                    Dialogi.Pole<TextBox>(f, "textBoxArchitekt").Text = "Anna Nowak";
+                    Dialogi.Kliknij(f, "buttonDalej");
+                }),
+                Dialogi.Odpowiedz(DialogResult.OK),                           // "Wprowadź nazwę projektu!"
+                f => Dialogi.Kliknij(f, "buttonWstecz"),                      // FrmZasadaWyceny: back
+                f => {                                                        // FrmNazwaProjektu again
+                    prefill = Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text;
+                    Dialogi.Kliknij(f, "buttonDalej");
+                },
+                f => Dialogi.Kliknij(f, "buttonDalej"),                       // FrmZasadaWyceny
+                Potem(f => {                                                  // FrmWskaznikW
+                    Dialogi.Kliknij(f, "buttonDalej");                        // nothing chosen: refused
+                    poOdmowieW = f.DialogResult;
+                    ((RadioButton)Dialogi.Pole<Panel>(f, "panel1").Controls[1]).Checked = true;
+                    Dialogi.Kliknij(f, "buttonDalej");
+                }),
+                Dialogi.Odpowiedz(DialogResult.OK)))                          // "Wybierz współczynnik W!"
+            {
+                int etap = 0;
+                while (etap >= 0 && etap < 4)
+                {
+                    Form frm = etap == 0 ? new FrmWstep() : etap == 1 ? new FrmNazwaProjektu()
+                        : etap == 2 ? (Form)new FrmZasadaWyceny() : new FrmWskaznikW();
+                    frm.ShowDialog();
+                    if (etap == 1)
+                        tytul = "Projekt: " + ((FrmNazwaProjektu)frm).NazwaProjektu;
+                    Assert.NotEqual(DialogResult.Abort, frm.DialogResult);
+                    etap += frm.DialogResult == DialogResult.OK ? 1 : -1;
+                }
+                Assert.Equal(4, etap);
+                Assert.Equal(0, d.Pozostale);
+            }
+            Assert.Equal(DialogResult.None, poOdmowieNazwy);
+            Assert.Equal(DialogResult.None, poOdmowieW);
+            Assert.Equal("Dom jednorodzinny", prefill);
+            Assert.Equal("Projekt: Dom jednorodzinny", tytul);
+            weltavikDatabaseDataSet.tab_dane_projektuRow dane = (weltavikDatabaseDataSet.tab_dane_projektuRow)MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0];
+            Assert.Equal("Dom jednorodzinny", dane.nazwa_projektu);
+            Assert.Equal("Jan Kowalski", dane.inwestor);
+            Assert.Equal("Anna Nowak", dane.architekt);
+            // The second row of the script's wid_wskaznik_w: "W = 1,2".
+            Assert.Equal(1.2, dane.wskaznik_w);
+        }
+
+        /// <summary>
+        /// The report shows row 0's fees and their total; FrmEdycjaRaportu's Anuluj leaves them, its
+        /// OK recomputes H1 with FrmObliczanieH1's formula and the report shows the new figures.
+        /// </summary>
+        [Fact]
+        public void ReportShowsTheFeesAndAnEditRecomputesThem()
+        {
+            baza.Start();
+            weltavikDatabaseDataSet ds = MojeDane.WeltavikDataSet;
+            ds.tab_dane_projektu.Rows[0].ItemArray = new object[] {
+                "Dom", "Jan Kowalski", "Anna Nowak", 37125.0, 1.0, 1100.0, 120.0, 50.0, 30.0, 20.0, 10.0, 700.0, 0.0 };
+            // Split 20 + 40 + 15 = 75 %, as FrmProcPodzProj may leave it.
+            ds.tab_proc_podz_proj.Rows[2]["wartosc_procentowa"] = 15;
+            // Building: 100 m2, mGUS 3000, Z 1.2, procent 12.5, surcharges 0.1:
+            // H1 = 100 * 3000 * 1.2 * 0.125 * 0.75 * W 1.0 * 1.1 = 37125.
+            ds.tab_budynki.Rows.Add("Dom", 100.0, 3000.0, 1.2, 3, 0.1, 12.5);
+            // Site 2 * 1.0 * 500 * 1.1 = 1100 and interior 3 * 1.0 * 40 * 1 = 120, as stored above.
+            ds.tab_tereny.Rows.Add("Ogród", 500.0, 2.0, 0.1);
+            ds.tab_wnetrza.Rows.Add("Salon", 40.0, 3.0, 0.0);
+            // Two small-architecture rows against one interior row.
+            ds.tab_mala_architektura.Rows.Add(null, "Ogrodzenie", 20.0, 1.0, 30.0);
+            ds.tab_mala_architektura.Rows.Add(null, "Pergola", 10.0, 1.0, 20.0);
+
+            string[] etykiety = { "labelH1", "labelH2", "labelHter", "labelWnetrz", "labelMalej", "labelInwent", "labelKolor", "labelSwSzcz", "labelCale" };
+            string[] przed = new string[9], poAnuluj = new string[9], po = new string[9];
+            string honorariumMalej = null;
+            DialogResult anuluj = DialogResult.None;
+            using (Dialogi d = new Dialogi(
+                Potem(f => {                                                  // FrmRaport
+                    for (int i = 0; i < 9; i++) przed[i] = Dialogi.Pole<Label>(f, etykiety[i]).Text;
+                    Dialogi.Kliknij(f, "buttonEdytuj");
+                    for (int i = 0; i < 9; i++) poAnuluj[i] = Dialogi.Pole<Label>(f, etykiety[i]).Text;
+                    Dialogi.Kliknij(f, "buttonEdytuj");
+                    for (int i = 0; i < 9; i++) po[i] = Dialogi.Pole<Label>(f, etykiety[i]).Text;
+                    Dialogi.Kliknij(f, "buttonZakoncz");
+                }),
+                f => {                                                        // FrmEdycjaRaportu: Anuluj
+                    Dialogi.Pole<Panel>(f, "panel1").Controls["tbPowierzchniaBud0"].Text = "200";
+                    Dialogi.Kliknij(f, "buttonAnuluj");
+                    anuluj = f.DialogResult;
+                },
+                f => {                                                        // FrmEdycjaRaportu: OK
+                    honorariumMalej = Dialogi.Pole<Panel>(f, "panel1").Controls["tbSumaDodWnetrz1"].Text;
+                    Dialogi.Pole<Panel>(f, "panel1").Controls["tbPowierzchniaBud0"].Text = "200";
+                    Dialogi.Kliknij(f, "buttonOK");
+                }))
+            {
+                new FrmRaport().ShowDialog();
+                Assert.Equal(0, d.Pozostale);
+            }
+            // 37125 + 700 + 1100 + 120 + 50 + 30 + 20 + 10 = 39155.
+            Assert.Equal(new[] { Kwota(37125), Kwota(700), Kwota(1100), Kwota(120), Kwota(50), Kwota(30), Kwota(20), Kwota(10), Kwota(39155) }, przed);
+            Assert.Equal(DialogResult.Cancel, anuluj);
+            Assert.Equal(przed, poAnuluj);
+            Assert.Equal(20.0.ToString(), honorariumMalej);
+            // 200 m2: H1 = 200 * 3000 * 1.2 * 0.125 * 0.75 * 1.1 = 74250; total 39155 - 37125 + 74250 = 76280.
+            Assert.Equal(new[] { Kwota(74250), Kwota(700), Kwota(1100), Kwota(120), Kwota(50), Kwota(30), Kwota(20), Kwota(10), Kwota(76280) }, po);
+            Assert.Equal(76280, (double)ds.tab_dane_projektu.Rows[0]["honorarium_cale"], 2);
+        }
+    }
+}
