@@ -14,15 +14,6 @@ namespace jalrevik.Tests
             this.baza = baza;
         }
 
-        /// <summary>
-        /// Runs a step that opens a nested dialog from the form's own message loop: under Mono the
-        /// helper's timer does not tick again while a step is still running.
-        /// </summary>
-        private static Action<Form> Potem(Action<Form> krok)
-        {
-            return f => f.BeginInvoke((MethodInvoker)(() => krok(f)));
-        }
-
         private static string Kwota(decimal h)
         {
             return h.ToString("c") + " + VAT";
@@ -40,14 +31,14 @@ namespace jalrevik.Tests
             DialogResult poOdmowieNazwy = DialogResult.Abort, poOdmowieW = DialogResult.Abort;
             using (Dialogi d = new Dialogi(
                 f => Dialogi.Kliknij(f, "buttonDalej"),                       // FrmWstep
-                Potem(f => {                                                  // FrmNazwaProjektu
+                f => {                                                  // FrmNazwaProjektu
                     Dialogi.Kliknij(f, "buttonDalej");                        // empty name: refused
                     poOdmowieNazwy = f.DialogResult;
                     Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Dom jednorodzinny";
                     Dialogi.Pole<TextBox>(f, "textBoxInwestor").Text = "Jan Kowalski";
                     Dialogi.Pole<TextBox>(f, "textBoxArchitekt").Text = "Anna Nowak";
                     Dialogi.Kliknij(f, "buttonDalej");
-                }),
+                },
                 Dialogi.Odpowiedz(DialogResult.OK),                           // "Wprowadź nazwę projektu!"
                 f => Dialogi.Kliknij(f, "buttonWstecz"),                      // FrmZasadaWyceny: back
                 f => {                                                        // FrmNazwaProjektu again
@@ -55,12 +46,12 @@ namespace jalrevik.Tests
                     Dialogi.Kliknij(f, "buttonDalej");
                 },
                 f => Dialogi.Kliknij(f, "buttonDalej"),                       // FrmZasadaWyceny
-                Potem(f => {                                                  // FrmWskaznikW
+                f => {                                                  // FrmWskaznikW
                     Dialogi.Kliknij(f, "buttonDalej");                        // nothing chosen: refused
                     poOdmowieW = f.DialogResult;
                     ((RadioButton)Dialogi.Pole<Panel>(f, "panel1").Controls[1]).Checked = true;
                     Dialogi.Kliknij(f, "buttonDalej");
-                }),
+                },
                 Dialogi.Odpowiedz(DialogResult.OK)))                          // "Wybierz współczynnik W!"
             {
                 int etap = 0;
@@ -117,14 +108,14 @@ namespace jalrevik.Tests
             string honorariumMalej = null;
             DialogResult anuluj = DialogResult.None;
             using (Dialogi d = new Dialogi(
-                Potem(f => {                                                  // FrmRaport
+                f => {                                                  // FrmRaport
                     for (int i = 0; i < 9; i++) przed[i] = Dialogi.Pole<Label>(f, etykiety[i]).Text;
                     Dialogi.Kliknij(f, "buttonEdytuj");
                     for (int i = 0; i < 9; i++) poAnuluj[i] = Dialogi.Pole<Label>(f, etykiety[i]).Text;
                     Dialogi.Kliknij(f, "buttonEdytuj");
                     for (int i = 0; i < 9; i++) po[i] = Dialogi.Pole<Label>(f, etykiety[i]).Text;
                     Dialogi.Kliknij(f, "buttonZakoncz");
-                }),
+                },
                 f => {                                                        // FrmEdycjaRaportu: Anuluj
                     Dialogi.Pole<Panel>(f, "panel1").Controls["tbPowierzchniaBud0"].Text = "200";
                     Dialogi.Kliknij(f, "buttonAnuluj");
