@@ -14,9 +14,6 @@ namespace jalrevik
 
         private void FrmKolorElCz2_Load(object sender, EventArgs e)
         {
-         
-            // Each Load appends another blank row to tab_elewacje.
-            MojeDane.WeltavikDataSet.tab_elewacje.Addtab_elewacjeRow(null, 0);
             // Prefills the fields from the static store, so reopening the dialog shows the last
             // accepted values.
             textBoxNazwa.Text = StatyczneDane.MojaKolorystykaElewacji.NazwaKolorElewacji.ToString();
@@ -42,7 +39,7 @@ namespace jalrevik
                 return;
             }
 
-            if (!(textBoxNazwa.Text == null || textBoxPowierzchnia.Text == null))
+            if (!(textBoxNazwa.Text == "" || textBoxPowierzchnia.Text == ""))
             {
                 // TryParse follows the current culture. On failure nothing is stored and the
                 // dialog stays open.
@@ -51,7 +48,10 @@ namespace jalrevik
                     
                     powierzchniaTerenu = tmpPowierzchniaElewacji;
                     
-                    // Writes always go to row 0 of tab_elewacje, whichever row Load added.
+                    // The chapter holds one facade, row 0 of tab_elewacje: added on the first accepted
+                    // Dalej, overwritten when the dialog is accepted again.
+                    if (MojeDane.WeltavikDataSet.tab_elewacje.Rows.Count == 0)
+                        MojeDane.WeltavikDataSet.tab_elewacje.Addtab_elewacjeRow(null, 0);
                     MojeDane.WeltavikDataSet.tab_elewacje.Rows[0]["nazwa_elewacji"] = textBoxNazwa.Text;
                     MojeDane.WeltavikDataSet.tab_elewacje.Rows[0]["powierzchnia_elewacji"] = powierzchniaTerenu;
 
