@@ -132,11 +132,6 @@ namespace jalrevik
                 this.kategoriaMakietyZag = "kategoria_3";
             }
 
-            MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0);
-            // The new row is the last one, so its index is Count - 1. Later writes must go through
-            // this index, not through a row reference.
-            int noweSwiadczenie = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
-
             if (radioButton500.Checked)
             {
                 this.skala = 500;
@@ -150,7 +145,7 @@ namespace jalrevik
                 this.skala = 2000;
             }
 
-            if ((textBoxPowierzchnia.Text == null) || (textBoxNazwa.Text == null))
+            if (string.IsNullOrEmpty(textBoxPowierzchnia.Text) || string.IsNullOrEmpty(textBoxNazwa.Text))
             {
                 MessageBox.Show("Wprowadź wszystkie dane!", "UWAGA!");
             }
@@ -163,7 +158,10 @@ namespace jalrevik
                 {
                     this.powierzchniaMakietyZag = powierzchniaHa;
 
-                    // The service name is written only after the area has parsed.
+                    // The row is added and named only after the area has parsed. The new row is
+                    // the last one, so its index is Count - 1.
+                    MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0);
+                    int noweSwiadczenie = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
                     MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[noweSwiadczenie - 1]["nazwa_swiadczenia_szcz"] = this.textBoxNazwa.Text;
 
                     if (this.skala == 500)

@@ -32,9 +32,6 @@ namespace jalrevik
                 // Surcharges are summed as fractions. With none, the factor below stays 1.
                 dodatki = dodatki + float.Parse(dodatek.wielkosc_dodatku_21.ToString());
             }
-            MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0);
-            // The row just added is the last one, at licznik - 1, and the result is written there.
-            int licznik = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
             // This is the rate for the chosen position. With no button checked it stays 0, and so
             // does the fee.
             if (radioButtonTlum1.Checked)
@@ -58,6 +55,10 @@ namespace jalrevik
                     // For example, 10 pages at position 2 with surcharges 0.2 and 0.1 give 10 ×
                     // 360 × 1.3 = 4680.
                     wynik = stawka * strony * (1 + dodatki);
+                    // The row is added only once the input is valid; it is the last one, at
+                    // licznik - 1, and the result is written there.
+                    MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0);
+                    int licznik = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
                     MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[licznik - 1]["nazwa_swiadczenia_szcz"] = textBoxNazwa.Text;
                     MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[licznik - 1]["honorarium_za_swiadczenie_szcz"] = wynik;
                     // Only a complete entry that parses closes the dialog with OK.

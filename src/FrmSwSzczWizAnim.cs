@@ -65,12 +65,6 @@ namespace jalrevik
             else if (radioButtonFilm.Checked) indeks = 8;
             else if (radioButtonCinenon.Checked) indeks = 9;
             
-            // A placeholder row is appended on every click, before validation, so a rejected or
-            // repeated click still leaves an extra row in tab_swiadczenia_szcz; later steps always
-            // write to the last row (icz - 1).
-            MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0);
-            int icz = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
-
             // Name, format and category must all be chosen before the length is parsed;
             // kategoriaAnimacji keeps its last value across clicks.
             if (textBoxNazwa.Text != string.Empty && indeks >= 0 && kategoriaAnimacji != string.Empty)
@@ -78,6 +72,10 @@ namespace jalrevik
                 if (int.TryParse(textBoxDlAnim.Text, out dl))
                 {
                     dlugoscAnimacji = dl;
+                    // The row is appended only for valid input; later steps write to the last
+                    // row (icz - 1).
+                    MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0);
+                    int icz = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
                     MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[icz - 1]["nazwa_swiadczenia_szcz"] = textBoxNazwa.Text;
                     // indeks is the row number in tab_swszcz_wiz_anim and kategoriaAnimacji the
                     // column name, so the table's row order must match the ten format buttons (0 =

@@ -465,11 +465,6 @@ namespace jalrevik {
                 kategoriaWizualizacji = "kategoria_3";
             }
             
-            // The fee row is added first. Later writes reach it through Rows.Count - 1, so nothing
-            // may add rows to this table in between.
-            MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0d);
-            int liczbaWierszy = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
-            
             if (string.IsNullOrEmpty(textBoxNazwa.Text) || string.IsNullOrEmpty(textBoxPowierzchnia.Text) || string.IsNullOrEmpty(kategoriaWizualizacji)) {
                 MessageBox.Show("Wprowadź wszystkie dane!", "UWAGA!");
                 return;
@@ -483,6 +478,10 @@ namespace jalrevik {
             }
             
             powierzchniaWizualizacji = powierzchnia;
+            // The fee row is added once the input is valid. Later writes reach it through
+            // Rows.Count - 1, so nothing may add rows to this table in between.
+            MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0d);
+            int liczbaWierszy = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
             MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[liczbaWierszy - 1]["nazwa_swiadczenia_szcz"] = textBoxNazwa.Text;
             
             // Takes the first row whose area threshold is at least the entered area, so the table
