@@ -1,0 +1,50 @@
+using System;
+using System.Windows.Forms;
+
+namespace jalrevik
+{
+    public partial class FrmObliczanieSwSzcz : Form
+    {
+        public FrmObliczanieSwSzcz()
+        {
+            InitializeComponent();
+            AcceptButton = buttonDalej;
+        }
+
+        void FrmObliczanieSwSzcz_Load(object sender, EventArgs e)
+        {
+            //======================================================================
+            //liczenie
+
+            float suma = 0;
+            // Every recorded service counts toward the chapter's fee.
+            foreach (weltavikDatabaseDataSet.tab_swiadczenia_szczRow row in MojeDane.WeltavikDataSet.tab_swiadczenia_szcz)
+            {
+                suma += float.Parse(row.honorarium_za_swiadczenie_szcz.ToString());
+            }
+
+            decimal wynik = System.Convert.ToDecimal(suma);
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_swszcz"] = wynik;
+
+            //======================================================================
+            //wyświetlanie
+
+            // The last row is the service just priced.
+            int koniec = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
+            decimal ostatnie = decimal.Parse(MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[koniec - 1]["honorarium_za_swiadczenie_szcz"].ToString());
+            label1.Text = ostatnie.ToString("c") + " + VAT";
+
+            labelNazwa.Text = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[koniec - 1]["nazwa_swiadczenia_szcz"].ToString();
+        }
+
+        void buttonDalej_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+        }
+
+        void buttonWstecz_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+    }
+}
