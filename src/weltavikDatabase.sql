@@ -964,64 +964,64 @@ INSERT INTO [dbo].[tab_kolorystyka_elewacji] ([powierzchnia], [kategoria_1], [ka
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_zag_500] ([powierzchnia], [kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (1000.0, 3.0, 4.0, 5.0),
-    (10000.0, 2.0, 3.0, 4.0),
-    (100000.0, 1.0, 1.5, 2.0);
+    (1.0, 3.0, 4.0, 5.0),
+    (10.0, 2.0, 3.0, 4.0),
+    (100.0, 1.0, 1.5, 2.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_zag_1000] ([powierzchnia], [kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (1000.0, 2.0, 3.0, 4.0),
-    (10000.0, 1.5, 2.0, 3.0),
-    (100000.0, 0.8, 1.0, 1.5);
+    (1.0, 2.0, 3.0, 4.0),
+    (10.0, 1.5, 2.0, 3.0),
+    (100.0, 0.8, 1.0, 1.5);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_zag_2000] ([powierzchnia], [kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (1000.0, 1.5, 2.0, 3.0),
-    (10000.0, 1.0, 1.5, 2.0),
-    (100000.0, 0.5, 0.8, 1.0);
+    (1.0, 1.5, 2.0, 3.0),
+    (10.0, 1.0, 1.5, 2.0),
+    (100.0, 0.5, 0.8, 1.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_bud_bud_50] ([kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (8.0, 12.0, 16.0);
+    (8000.0, 12000.0, 16000.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_bud_bud_100] ([kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (6.0, 9.0, 12.0);
+    (6000.0, 9000.0, 12000.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_bud_bud_200] ([kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (4.0, 6.0, 8.0);
+    (4000.0, 6000.0, 8000.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_bud_ter_50] ([kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (7.0, 10.0, 14.0);
+    (7000.0, 10000.0, 14000.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_bud_ter_100] ([kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (5.0, 8.0, 11.0);
+    (5000.0, 8000.0, 11000.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_mak_bud_ter_200] ([kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (3.0, 5.0, 7.0);
+    (3000.0, 5000.0, 7000.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_wiz_anim] ([nazwa_animacji], [kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (N'Multimedia - mały 160 x 120', 0.05, 0.07, 0.09),
-    (N'Multimedia - mały 320 x 240', 0.06, 0.08, 0.1),
-    (N'Multimedia - prezentacja 480 x 360', 0.07, 0.09, 0.12),
-    (N'Multimedia - wysoki 640 x 480 NTSC', 0.08, 0.1, 0.13),
-    (N'Multimedia - super 800 x 600', 0.09, 0.12, 0.15),
-    (N'PAL 768 x 576', 0.1, 0.13, 0.16),
-    (N'HDTV 1280 x 720', 0.12, 0.15, 0.19),
-    (N'HDTV 1920 x 1080', 0.15, 0.19, 0.24),
-    (N'Film 2K 2048 x 1536', 0.18, 0.23, 0.29),
-    (N'Cinenon Full 3656 x 2664', 0.25, 0.32, 0.4);
+    (N'Multimedia - mały 160 x 120', 50.0, 70.0, 90.0),
+    (N'Multimedia - mały 320 x 240', 60.0, 80.0, 100.0),
+    (N'Multimedia - prezentacja 480 x 360', 70.0, 90.0, 120.0),
+    (N'Multimedia - wysoki 640 x 480 NTSC', 80.0, 100.0, 130.0),
+    (N'Multimedia - super 800 x 600', 90.0, 120.0, 150.0),
+    (N'PAL 768 x 576', 100.0, 130.0, 160.0),
+    (N'HDTV 1280 x 720', 120.0, 150.0, 190.0),
+    (N'HDTV 1920 x 1080', 150.0, 190.0, 240.0),
+    (N'Film 2K 2048 x 1536', 180.0, 230.0, 290.0),
+    (N'Cinenon Full 3656 x 2664', 250.0, 320.0, 400.0);
 GO
 
 INSERT INTO [dbo].[tab_swszcz_wiz_proj] ([powierzchnia_wizualizacji], [kategoria_1], [kategoria_2], [kategoria_3]) VALUES
-    (100.0, 1.0, 1.5, 2.0),
-    (1000.0, 2.0, 3.0, 4.0),
-    (10000.0, 3.0, 4.5, 6.0);
+    (100.0, 10.0, 15.0, 20.0),
+    (1000.0, 8.0, 12.0, 16.0),
+    (10000.0, 6.0, 9.0, 12.0);
 GO
 
 INSERT INTO [dbo].[tab_dodatki_7] ([nazwa_dodatku_7], [opis_dodatku_7], [wybor], [wielkosc_dodatku_7], [kod_dodatku]) VALUES
