@@ -49,10 +49,6 @@ namespace jalrevik
             this.radioButtonInsWod.Checked = true;
         }
 
-        /// <summary>
-        /// A row is added to tab_inwentaryzacje before validation, so a rejected input still leaves
-        /// an empty row behind.
-        /// </summary>
         private void buttonDalej_Click(object sender, EventArgs e)
         {
             float honorarium = 0;
@@ -74,10 +70,6 @@ namespace jalrevik
                 kategoriaInwentaryzacjiIns = "kategoria_3";
 
 
-            // The new row is last, so Rows.Count - 1 addresses it below.
-            MojeDane.WeltavikDataSet.tab_inwentaryzacje.Addtab_inwentaryzacjeRow(null, 0, 0);
-            int nrLiczykInwentaryzacji = MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows.Count;
-
             if (radioButtonInsWod.Checked == true)
                 ktoryTyp = "woda";
             else if (radioButtonInsKan.Checked == true)
@@ -88,10 +80,13 @@ namespace jalrevik
             // The rate is taken from the first row whose area is at or above the entered area, so
             // rows must be ordered by ascending area. If the area exceeds every row, the rate
             // stays 0 and the fee becomes 0.
-            if (textBoxPowierzchnia.Text != null && textBoxNazwa.Text != null)
+            if (textBoxPowierzchnia.Text != "" && textBoxNazwa.Text != "")
             {
                 if (float.TryParse(textBoxPowierzchnia.Text, out suma))
                 {
+                    // The row is added only once the input is valid; it is last, so Rows.Count - 1 addresses it below.
+                    MojeDane.WeltavikDataSet.tab_inwentaryzacje.Addtab_inwentaryzacjeRow(null, 0, 0);
+                    int nrLiczykInwentaryzacji = MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows.Count;
                     powierzchniaInwentaryzacjiIns = suma;
                     MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[nrLiczykInwentaryzacji - 1]["nazwa_inwentaryzacji"] = textBoxNazwa.Text;
                     MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[nrLiczykInwentaryzacji - 1]["powierzchnia_inwentaryzacji"] = textBoxPowierzchnia.Text;
