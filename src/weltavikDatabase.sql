@@ -951,9 +951,9 @@ INSERT INTO [dbo].[tab_inwentaryzacje_ins_wod] ([powierzchnia], [kategoria_1], [
 GO
 
 INSERT INTO [dbo].[tab_inwentaryzacje_sz_r] ([zageszczenie], [honorarium]) VALUES
-    (1, 500.0),
-    (2, 800.0),
-    (3, 1200.0);
+    (1, 1.0),
+    (2, 1.5),
+    (3, 2.0);
 GO
 
 INSERT INTO [dbo].[tab_kolorystyka_elewacji] ([powierzchnia], [kategoria_1], [kategoria_2], [kategoria_3]) VALUES
