@@ -40,11 +40,6 @@ namespace jalrevik
             // Reads the coefficient from the first project row; an empty project table throws
             // here.
             float wskaznikW = float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["wskaznik_w"].ToString());
-            // A placeholder row is appended on every click, before validation, so a rejected click
-            // still leaves an extra row; the row stays even when the dialog is cancelled.
-            MojeDane.WeltavikDataSet.tab_mala_architektura.Addtab_mala_architekturaRow(null, 0, 0, 0);
-            // i is the count after the add, so Rows[i - 1] is the row just appended.
-            var i = MojeDane.WeltavikDataSet.tab_mala_architektura.Rows.Count;
             if (radioButtonKat1.Checked)
                 kategoriaOgrodzenia = "kategoria_1";
             else if (radioButtonKat2.Checked)
@@ -56,10 +51,6 @@ namespace jalrevik
                 if (float.TryParse(textBoxPowierzchnia.Text, out float powierzchniaTemp))
                 {
                     dlugoscOgrodzenia = powierzchniaTemp;
-                    
-                    MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[i - 1]["nazwa_el_malej_arch"] = textBoxNazwa.Text;
-                    // Stores the raw text, not the parsed number.
-                    MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[i - 1]["powierzchnia_el_malej_arch"] = textBoxPowierzchnia.Text;
                     
                     foreach (weltavikDatabaseDataSet.tab_mala_ogrodzeniaRow tabelka in MojeDane.WeltavikDataSet.tab_mala_ogrodzenia)
                     {
@@ -75,7 +66,8 @@ namespace jalrevik
 
                     // Example: 120 m, table rate 15, coefficient 1.2 gives 120 * 15 * 1.2 = 2160.
                     doZaplaty = dlugoscOgrodzenia * wartoscZTabeli * wskaznikW;
-                    MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[i - 1]["honorarium_el_malej_arch"] = doZaplaty;
+                    // The row is appended only once the input has passed the checks; procent keeps the rate.
+                    MojeDane.WeltavikDataSet.tab_mala_architektura.Addtab_mala_architekturaRow(textBoxNazwa.Text, dlugoscOgrodzenia, wartoscZTabeli, doZaplaty);
                     DialogResult = DialogResult.OK;
                 }
                 else MessageBox.Show("Wprowadź poprawne dane!", "UWAGA!");

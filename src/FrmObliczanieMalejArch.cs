@@ -21,6 +21,8 @@ namespace jalrevik
         private jalrevik.weltavikDatabaseDataSetTableAdapters.tab_dane_projektuTableAdapter tab_dane_projektuTableAdapter;
         private System.Windows.Forms.Label labelNazwa;
         private System.ComponentModel.IContainer components = null;
+        private float honorariumElementu = 0;
+        private float honorarium = 0;
 
         public FrmObliczanieMalejArch()
         {
@@ -33,7 +35,6 @@ namespace jalrevik
         {
             this.tab_dane_projektuTableAdapter.Fill(this.weltavikDatabaseDataSet.tab_dane_projektu);
             float m2_bud = 0;
-            float honorarium = 0;
             float mnoznik = 0;
             int licznik = MojeDane.WeltavikDataSet.tab_mala_architektura.Rows.Count;
             
@@ -55,23 +56,23 @@ namespace jalrevik
                 // 0.10 at wybor 1 and 0.20 at wybor 0 give mnoznik 0.10.
                 mnoznik += float.Parse(((d13.wielkosc_dodatku_13 * d13.wybor)).ToString());
             }
-            // Writes the surcharge into the stored row, so each opening of this form multiplies
-            // that row again.
-            MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[licznik - 1]["honorarium_el_malej_arch"] = tempHonorarium * (1 + mnoznik);
-
-            // Uses the pre-surcharge sum with the same factor. Example: fees 1000 and 500 with
-            // mnoznik 0.10 give 1650, stored in the first row of tab_dane_projektu.
-            honorarium = m2_bud * (1 + mnoznik);
-            decimal zaokraglonyHonorarium = System.Convert.ToDecimal(honorarium);
-            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_malej"] = zaokraglonyHonorarium;
-            // The label shows only the last element's fee after surcharge, not the total saved
-            // above.
-            decimal tempHonor = decimal.Parse(MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[licznik - 1]["honorarium_el_malej_arch"].ToString());
+            // The surcharge goes only on the last element: the earlier ones already carry their own.
+            // Example: earlier fee 1000, new fee 500 with mnoznik 0.10 give 1000 + 550 = 1550.
+            // Both are stored on Dalej, so that closing this form and coming back through the
+            // surcharges does not apply them twice.
+            honorariumElementu = tempHonorarium * (1 + mnoznik);
+            honorarium = m2_bud - tempHonorarium + honorariumElementu;
+            // The label shows only the last element's fee after surcharge, not the total.
+            decimal tempHonor = System.Convert.ToDecimal(honorariumElementu);
             labelWartosc.Text = tempHonor.ToString("c") + " + VAT";
             labelNazwa.Text = MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[licznik - 1]["nazwa_el_malej_arch"].ToString();
         }
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            int licznik = MojeDane.WeltavikDataSet.tab_mala_architektura.Rows.Count;
+            MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[licznik - 1]["honorarium_el_malej_arch"] = honorariumElementu;
+            decimal zaokraglonyHonorarium = System.Convert.ToDecimal(honorarium);
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_malej"] = zaokraglonyHonorarium;
             this.DialogResult = DialogResult.OK;
         }
 
