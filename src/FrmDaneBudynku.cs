@@ -47,9 +47,10 @@ namespace jalrevik
             mGUS = float.Parse(r["wartosc"].ToString());
 
             textBoxMGUS.Text = r["wartosc"].ToString();
-            // Adds a fresh working row on every load; buttonDalej_Click later writes only to
-            // Rows[0], so any rows added after the first stay at zeros.
-            MojeDane.WeltavikDataSet.tab_tymczasowa.Addtab_tymczasowaRow(null, 0, 0, 0, 0, 0, 0);
+            // The working row is added once; buttonDalej_Click and FrmObiektyBudowlane write to
+            // Rows[0], so reopening the form after going back keeps that one row.
+            if (MojeDane.WeltavikDataSet.tab_tymczasowa.Rows.Count == 0)
+                MojeDane.WeltavikDataSet.tab_tymczasowa.Addtab_tymczasowaRow(null, 0, 0, 0, 0, 0, 0);
             textBoxNazwaBudynku.Text = StatyczneDane.MojBudynek.NazwaBudynku.ToString();
             textBoxPowierzchnia.Text = StatyczneDane.MojBudynek.PowierzchniaBudynku.ToString();
         }

@@ -118,9 +118,8 @@ namespace jalrevik
                     suma = suma + (float.Parse(tabrow.wielkosc_dodatku_7.ToString()));
                 }
 
-                int _intRow = MojeDane.WeltavikDataSet.tab_tymczasowa.Rows.Count - 1;
-                MojeDane.WeltavikDataSet.tab_tymczasowa.Rows[_intRow]["suma_dodatkow"] = suma;
-                MojeDane.WeltavikDataSet.tab_tymczasowa.Rows[_intRow]["procent"] = procent;
+                item["suma_dodatkow"] = suma;
+                item["procent"] = procent;
 
 
                 // procent is a percentage, so it is divided by 100. suma is a fraction added to 1,

@@ -49,6 +49,8 @@ namespace jalrevik
             toolTip1.SetToolTip(radioButtonKat6, "Kategoria 6");
 
             MojeDane.OdswiezTo += new MojeDane.Odswiezanie(Odswiez);
+            // Shows the category already stored in the row.
+            Odswiez();
         }
 
         private void Odswiez()
@@ -67,14 +69,16 @@ namespace jalrevik
 
         private void radioButtonKat1_CheckedChanged(object sender, EventArgs e)
         {
-            // Checking one button unchecks its sibling in this control, whose handler then stores
-            // 0, so changing category within a row also clears the old one.
+            // Checking one button unchecks its sibling in this control first, whose handler then
+            // stores 0, so changing category within a row also clears the old one. Only the newly
+            // checked button clears the other rows: a refresh started by the unchecked one would
+            // uncheck the new button before its own value is stored.
             if (radioButtonKat1.Checked)
                 ObiektBudowlany.kat_1 = 1;
             else
                 ObiektBudowlany.kat_1 = 0;
 
-            wyzerujPozostale();
+            if (radioButtonKat1.Checked) wyzerujPozostale();
         }
 
         private void radioButtonKat2_CheckedChanged(object sender, EventArgs e)
@@ -84,7 +88,7 @@ namespace jalrevik
             else
                 ObiektBudowlany.kat_2 = 0;
 
-            wyzerujPozostale();
+            if (radioButtonKat2.Checked) wyzerujPozostale();
         }
 
         private void radioButtonKat3_CheckedChanged(object sender, EventArgs e)
@@ -93,7 +97,7 @@ namespace jalrevik
                 ObiektBudowlany.kat_3 = 1;
             else
                 ObiektBudowlany.kat_3 = 0;
-            wyzerujPozostale();
+            if (radioButtonKat3.Checked) wyzerujPozostale();
         }
 
         private void radioButtonKat4_CheckedChanged(object sender, EventArgs e)
@@ -103,7 +107,7 @@ namespace jalrevik
             else
                 ObiektBudowlany.kat_4 = 0;
 
-            wyzerujPozostale();
+            if (radioButtonKat4.Checked) wyzerujPozostale();
         }
 
         private void radioButtonKat5_CheckedChanged(object sender, EventArgs e)
@@ -112,7 +116,7 @@ namespace jalrevik
                 ObiektBudowlany.kat_5 = 1;
             else
                 ObiektBudowlany.kat_5 = 0;
-            wyzerujPozostale();
+            if (radioButtonKat5.Checked) wyzerujPozostale();
         }
 
         private void radioButtonKat6_CheckedChanged(object sender, EventArgs e)
@@ -121,7 +125,7 @@ namespace jalrevik
                 ObiektBudowlany.kat_6 = 1;
             else
                 ObiektBudowlany.kat_6 = 0;
-            wyzerujPozostale();
+            if (radioButtonKat6.Checked) wyzerujPozostale();
         }
 
         private void wyzerujPozostale()
