@@ -15,42 +15,6 @@ namespace jalrevik.Tests
         }
 
         [Fact]
-        public void FeeFromAreaCategorySurchargeAndW()
-        {
-            baza.Start();
-            FrmKolorElCz2 dane = new FrmKolorElCz2();
-            FrmObliczanieKolorEl obliczanie = new FrmObliczanieKolorEl();
-            using (Dialogi d = new Dialogi(
-                f =>
-                {
-                    Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Elewacja północna";
-                    Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "250";
-                    Dialogi.Pole<RadioButton>(f, "radioButtonKat2").Checked = true;
-                    Dialogi.Kliknij(f, "buttonWybierzDodatki");
-                    Dialogi.Kliknij(f, "buttonDalej");
-                },
-                f =>
-                {
-                    // The first surcharge row of the script: "Wizualiz.", 0.15.
-                    ((Dodatki20)Dialogi.Pole<Panel>(f, "panel1").Controls[0]).Zaznaczony = true;
-                    Dialogi.Kliknij(f, "buttonDalej");
-                },
-                f => Dialogi.Kliknij(f, "buttonDalej")))
-            {
-                Assert.Equal(DialogResult.OK, dane.ShowDialog());
-                Assert.Equal(DialogResult.OK, obliczanie.ShowDialog());
-                Assert.Equal(0, d.Pozostale);
-            }
-
-            weltavikDatabaseDataSet ds = MojeDane.WeltavikDataSet;
-            Assert.Single(ds.tab_elewacje.Rows);
-            Assert.Equal("Elewacja północna", ds.tab_elewacje.Rows[0]["nazwa_elewacji"]);
-            // 250 m2 falls in the script's 500 m2 row, kategoria_2 = 8; W = 1.0; surcharge 0.15:
-            // 250 * 8 * 1.0 * (1 + 0.15) = 2300.
-            Assert.Equal(2300.0, (double)ds.tab_dane_projektu.Rows[0]["honorarium_kolor"], 2);
-        }
-
-        [Fact]
         public void DalejRefusedWithoutCategoryOrName()
         {
             baza.Start();

@@ -20,18 +20,19 @@ namespace jalrevik.Tests
         }
 
         /// <summary>
-        /// FrmGlowna.Wizard's steps: OK steps forward, Cancel steps back. A step that nobody answers
-        /// (Abort) fails the test instead of reopening the step.
+        /// The start as Program.Main joins it: the tables loaded, then FrmGlowna's wizard (OK steps
+        /// forward, Cancel steps back), its main window, and from there the report.
         /// </summary>
         [Fact]
-        public void WizardLeavesTheNameAndWInTabDaneProjektu()
+        public void StartWizardLeavesTheNameAndWThenTheMainWindowOpensTheReport()
         {
             baza.Start();
-            string prefill = null, tytul = null;
+            string prefill = null, tytul = null, raport = null;
             DialogResult poOdmowieNazwy = DialogResult.Abort, poOdmowieW = DialogResult.Abort;
+            FrmGlowna glowna = new FrmGlowna();
             using (Dialogi d = new Dialogi(
                 f => Dialogi.Kliknij(f, "buttonDalej"),                       // FrmWstep
-                f => {                                                  // FrmNazwaProjektu
+                f => {                                                        // FrmNazwaProjektu
                     Dialogi.Kliknij(f, "buttonDalej");                        // empty name: refused
                     poOdmowieNazwy = f.DialogResult;
                     Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Dom jednorodzinny";
@@ -46,32 +47,31 @@ namespace jalrevik.Tests
                     Dialogi.Kliknij(f, "buttonDalej");
                 },
                 f => Dialogi.Kliknij(f, "buttonDalej"),                       // FrmZasadaWyceny
-                f => {                                                  // FrmWskaznikW
+                f => {                                                        // FrmWskaznikW
                     Dialogi.Kliknij(f, "buttonDalej");                        // nothing chosen: refused
                     poOdmowieW = f.DialogResult;
                     ((RadioButton)Dialogi.Pole<Panel>(f, "panel1").Controls[1]).Checked = true;
                     Dialogi.Kliknij(f, "buttonDalej");
                 },
-                Dialogi.Odpowiedz(DialogResult.OK)))                          // "Wybierz współczynnik W!"
+                Dialogi.Odpowiedz(DialogResult.OK),                           // "Wybierz współczynnik W!"
+                f => {                                                        // FrmGlowna, the main window
+                    Assert.Same(glowna, f);
+                    tytul = f.Text;
+                    Dialogi.Kliknij(f, "buttonDalej");                        // "Nie, przenieś mnie do raportu"
+                },
+                f => {                                                        // FrmRaport
+                    raport = Dialogi.Pole<Label>(f, "labelNazwaProjektu").Text;
+                    Dialogi.Kliknij(f, "buttonZakoncz");
+                }))
             {
-                int etap = 0;
-                while (etap >= 0 && etap < 4)
-                {
-                    Form frm = etap == 0 ? new FrmWstep() : etap == 1 ? new FrmNazwaProjektu()
-                        : etap == 2 ? (Form)new FrmZasadaWyceny() : new FrmWskaznikW();
-                    frm.ShowDialog();
-                    if (etap == 1)
-                        tytul = "Projekt: " + ((FrmNazwaProjektu)frm).NazwaProjektu;
-                    Assert.NotEqual(DialogResult.Abort, frm.DialogResult);
-                    etap += frm.DialogResult == DialogResult.OK ? 1 : -1;
-                }
-                Assert.Equal(4, etap);
+                Application.Run(glowna);
                 Assert.Equal(0, d.Pozostale);
             }
             Assert.Equal(DialogResult.None, poOdmowieNazwy);
             Assert.Equal(DialogResult.None, poOdmowieW);
             Assert.Equal("Dom jednorodzinny", prefill);
             Assert.Equal("Projekt: Dom jednorodzinny", tytul);
+            Assert.Equal("Dom jednorodzinny", raport);
             weltavikDatabaseDataSet.tab_dane_projektuRow dane = (weltavikDatabaseDataSet.tab_dane_projektuRow)MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0];
             Assert.Equal("Dom jednorodzinny", dane.nazwa_projektu);
             Assert.Equal("Jan Kowalski", dane.inwestor);
