@@ -48,12 +48,7 @@ namespace jalrevik
                     
                     powierzchniaTerenu = tmpPowierzchniaElewacji;
                     
-                    // The chapter holds one facade, row 0 of tab_elewacje: added on the first accepted
-                    // Dalej, overwritten when the dialog is accepted again.
-                    if (MojeDane.WeltavikDataSet.tab_elewacje.Rows.Count == 0)
-                        MojeDane.WeltavikDataSet.tab_elewacje.Addtab_elewacjeRow(null, 0);
-                    MojeDane.WeltavikDataSet.tab_elewacje.Rows[0]["nazwa_elewacji"] = textBoxNazwa.Text;
-                    MojeDane.WeltavikDataSet.tab_elewacje.Rows[0]["powierzchnia_elewacji"] = powierzchniaTerenu;
+                    // The facade's tab_elewacje row is added when FrmObliczanieKolorEl accepts it.
 
                     // The static store is updated only after a successful parse, so it never holds
                     // a partial entry.

@@ -66,6 +66,9 @@ namespace jalrevik
 
         void buttonDalej_Click(object sender, EventArgs e)
         {
+            MojeDane.WeltavikDataSet.tab_dodatki_16_obliczenia.Clear();
+            MojeDane.WeltavikDataSet.tab_dodatki_18_obliczenia.Clear();
+
             // Setting DialogResult closes a modally shown form and returns OK to the wizard.
             DialogResult = DialogResult.OK;
         }

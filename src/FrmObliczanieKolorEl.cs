@@ -5,6 +5,9 @@ namespace jalrevik
 {
     public partial class FrmObliczanieKolorEl : Form
     {
+        private float powierzchnia = 0;
+        private float honorarium = 0;
+
         public FrmObliczanieKolorEl()
         {
             InitializeComponent();
@@ -14,10 +17,10 @@ namespace jalrevik
 
         void FrmObliczanieKolorEl_Load(object sender, EventArgs e)
         {
-            // FrmKolorElCz2 leaves the facade in row 0 of tab_elewacje and its category
-            // ("kategoria_1" to "kategoria_3", a column of the rate table) in the static store.
+            // FrmKolorElCz2 leaves the facade just entered, with its category ("kategoria_1" to
+            // "kategoria_3", a column of the rate table), in the static store.
             string wybranaKategoria = StatyczneDane.MojaKolorystykaElewacji.KategoriaKolorElewacji;
-            float powierzchnia = float.Parse(MojeDane.WeltavikDataSet.tab_elewacje.Rows[0]["powierzchnia_elewacji"].ToString());
+            powierzchnia = StatyczneDane.MojaKolorystykaElewacji.PowierzchniaElewacji;
             float wskaznik = float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["wskaznik_w"].ToString());
 
             //======================================================================
@@ -44,20 +47,27 @@ namespace jalrevik
 
             // Extras are fractions added to 1: 250 m2 at a rate of 8 with W 1.0 and extras 0.15
             // give 250 * 8 * 1.0 * 1.15 = 2300.
-            float honorarium = powierzchnia * stawka * wskaznik * (1 + sumaDodatkow);
+            honorarium = powierzchnia * stawka * wskaznik * (1 + sumaDodatkow);
             decimal wynik = System.Convert.ToDecimal(honorarium);
-            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_kolor"] = wynik;
 
             //======================================================================
             //wyświetlanie
 
             label1.Text = wynik.ToString("c") + " + VAT";
-            labelNazwa.Text = MojeDane.WeltavikDataSet.tab_elewacje.Rows[0]["nazwa_elewacji"].ToString();
+            labelNazwa.Text = StatyczneDane.MojaKolorystykaElewacji.NazwaKolorElewacji;
         }
 
 
         void buttonDalej_Click(object sender, EventArgs e)
         {
+            // The accepted facade gets its own tab_elewacje row and its fee adds to the chapter's.
+            MojeDane.WeltavikDataSet.tab_elewacje.Addtab_elewacjeRow(StatyczneDane.MojaKolorystykaElewacji.NazwaKolorElewacji, powierzchnia);
+
+            float honorKolor = float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_kolor"].ToString());
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_kolor"] = System.Convert.ToDecimal(honorKolor + honorarium);
+
+            MojeDane.WeltavikDataSet.tab_dodatki_20_obliczenia.Clear();
+
             DialogResult = DialogResult.OK;
         }
 

@@ -39,6 +39,12 @@ namespace jalrevik
 
         void buttonDalej_Click(object sender, EventArgs e)
         {
+            MojeDane.WeltavikDataSet.tab_dodatki_21_obliczenia.Clear();
+            MojeDane.WeltavikDataSet.tab_dodatki_23_obliczenia.Clear();
+            MojeDane.WeltavikDataSet.tab_dodatki_25_obliczenia.Clear();
+            MojeDane.WeltavikDataSet.tab_dodatki_27_obliczenia.Clear();
+            MojeDane.WeltavikDataSet.tab_dodatki_29_obliczenia.Clear();
+
             DialogResult = DialogResult.OK;
         }
 

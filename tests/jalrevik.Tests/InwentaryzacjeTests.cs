@@ -90,6 +90,25 @@ namespace jalrevik.Tests
         }
 
         [Fact]
+        public void ANextSurveyIsNotChargedThePreviousSurcharges()
+        {
+            baza.Start();
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["wskaznik_w"] = 1.2;
+            // 300 * 10 * 1.2 * (1 + 0.1) = 3960.
+            Rozdzial("radioButtonInwBudowlana", Wpisz("Kamienica", "300", "radioButtonKat2", true), PierwszyDodatek);
+            // 150 m2, category 3, sewerage: row 500 -> rate 3.5, no surcharge: 150 * 3.5 * 1.2 = 630.
+            Rozdzial("radioButtonInwInstalacyjna", f =>
+            {
+                Dialogi.Pole<RadioButton>(f, "radioButtonInsKan").Checked = true;
+                Wpisz("Kanalizacja", "150", "radioButtonKat3", false)(f);
+            });
+
+            System.Data.DataRowCollection t = MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows;
+            Assert.Equal(3960, (double)t[0]["honorarium_za_inwentaryzacje"], 2);
+            Assert.Equal(630, (double)t[1]["honorarium_za_inwentaryzacje"], 2);
+        }
+
+        [Fact]
         public void FrmInwentInsRefusesAnEmptyNameOrABadAreaWithoutLeavingARow()
         {
             baza.Start();

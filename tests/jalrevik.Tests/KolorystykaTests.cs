@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
@@ -12,6 +13,46 @@ namespace jalrevik.Tests
         public KolorystykaTests(Baza baza)
         {
             this.baza = baza;
+        }
+
+        private static void Elewacja(string nazwa, string powierzchnia, string kategoria, params Action<Form>[] dodatki)
+        {
+            List<Action<Form>> kroki = new List<Action<Form>>();
+            kroki.Add(f =>
+            {
+                Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = nazwa;
+                Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = powierzchnia;
+                Dialogi.Pole<RadioButton>(f, kategoria).Checked = true;
+                if (dodatki.Length > 0) Dialogi.Kliknij(f, "buttonWybierzDodatki");
+                Dialogi.Kliknij(f, "buttonDalej");
+            });
+            kroki.AddRange(dodatki);
+            kroki.Add(f => Dialogi.Kliknij(f, "buttonDalej"));
+            using (Dialogi d = new Dialogi(kroki.ToArray()))
+            {
+                Assert.Equal(DialogResult.OK, new FrmKolorElCz2().ShowDialog());
+                Assert.Equal(DialogResult.OK, new FrmObliczanieKolorEl().ShowDialog());
+                Assert.Equal(0, d.Pozostale);
+            }
+        }
+
+        [Fact]
+        public void EachFacadeIsChargedItsOwnSurchargesAndTheFeesAdd()
+        {
+            baza.Start();
+            weltavikDatabaseDataSet ds = MojeDane.WeltavikDataSet;
+            ds.tab_dane_projektu.Rows[0]["wskaznik_w"] = 1.2;
+            // 400 m2 -> row 500, kategoria_2 = 8; "Wizualiz." 0.15: 400 * 8 * 1.2 * 1.15 = 4416.
+            Elewacja("Frontowa", "400", "radioButtonKat2", f =>
+            {
+                ((Dodatki20)Dialogi.Pole<Panel>(f, "panel1").Controls[0]).Zaznaczony = true;
+                Dialogi.Kliknij(f, "buttonDalej");
+            });
+            // 1500 m2 -> row 2000, kategoria_1 = 4, no surcharge: 1500 * 4 * 1.2 = 7200.
+            Elewacja("Tylna", "1500", "radioButtonKat1");
+
+            Assert.Equal(new[] { "Frontowa", "Tylna" }, new[] { ds.tab_elewacje.Rows[0]["nazwa_elewacji"], ds.tab_elewacje.Rows[1]["nazwa_elewacji"] });
+            Assert.Equal(11616.0, (double)ds.tab_dane_projektu.Rows[0]["honorarium_kolor"], 2);
         }
 
         [Fact]

@@ -145,6 +145,36 @@ namespace jalrevik.Tests
             Assert.Equal(39906.0, (double)MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_swszcz"], 2);
         }
 
+        [Fact]
+        public void ANextServiceIsNotChargedThePreviousSurcharges()
+        {
+            baza.Start();
+            // Position 1 = 300 per page, "Przysięgłe" 0.3: 10 × 300 × 1.3 = 3900.
+            Swiadczenie("radioButtonTlumaczenie",
+                f =>
+                {
+                    Zaznacz(f, "radioButtonTlum1");
+                    Wpisz(f, "textBoxNazwa", "Umowa");
+                    Wpisz(f, "textBoxIlStron", "10");
+                    Dialogi.Kliknij(f, "buttonDodatki");
+                    Dialogi.Kliknij(f, "buttonDalej");
+                },
+                Dodatek(0));
+            // Position 3 = 450 per page, the dialog not opened: 4 × 450 = 1800.
+            Swiadczenie("radioButtonTlumaczenie",
+                f =>
+                {
+                    Zaznacz(f, "radioButtonTlum3");
+                    Wpisz(f, "textBoxNazwa", "Opis");
+                    Wpisz(f, "textBoxIlStron", "4");
+                    Dialogi.Kliknij(f, "buttonDalej");
+                });
+
+            weltavikDatabaseDataSet.tab_swiadczenia_szczDataTable t = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz;
+            Assert.Equal(3900, t[0].honorarium_za_swiadczenie_szcz, 2);
+            Assert.Equal(1800, t[1].honorarium_za_swiadczenie_szcz, 2);
+        }
+
         /// <summary>
         /// Dalej with the name missing (the other text field filled) shows the message and leaves
         /// no row; Wstecz then steps back.
