@@ -12,8 +12,10 @@ standin=$!
 trap 'kill $standin' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; do sleep 0.2; done
 
+# The program is Polish: Mono takes its culture (pl-PL: amounts in zł, a decimal comma) from
+# the locale variables.
 if [ -n "${DISPLAY:-}" ]; then
-    mono src/bin/Debug/net48/jalrevik.exe
+    LC_ALL=pl_PL.UTF-8 mono src/bin/Debug/net48/jalrevik.exe
 else
-    xvfb-run -a mono src/bin/Debug/net48/jalrevik.exe
+    LC_ALL=pl_PL.UTF-8 xvfb-run -a mono src/bin/Debug/net48/jalrevik.exe
 fi

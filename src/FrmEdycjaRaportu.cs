@@ -470,6 +470,15 @@ namespace jalrevik
                 // Rows[0] of tab_dane_projektu must exist, or this throws. The total is stored as
                 // a float; the column conversion happens on assignment.
                 MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_h1"] = hb;
+
+                // H2 follows H1 by FrmObliczanieH1's rule: the summed percentages of the chosen
+                // stages.
+                int sumProc = 0;
+                foreach (weltavikDatabaseDataSet.tab_etapy_prac_wybraneRow item in MojeDane.WeltavikDataSet.tab_etapy_prac_wybrane)
+                {
+                    sumProc = sumProc + item.wartosc_procentowa;
+                }
+                MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_h2"] = sumProc / 100m * System.Convert.ToDecimal(hb);
             }
 
             //ZAPIS DO BAZY TERENÓW

@@ -6,7 +6,7 @@ namespace jalrevik
 {
     /// <summary>
     /// The report: the project's data and the fee of each chapter from row 0 of tab_dane_projektu,
-    /// with their total, which is kept in honorarium_cale. "Edytuj" opens FrmEdycjaRaportu, which
+    /// with their total (H2 standing for the building fee), which is kept in honorarium_cale. "Edytuj" opens FrmEdycjaRaportu, which
     /// recomputes the fees; the report then shows them again.
     /// </summary>
     public partial class FrmRaport : Form
@@ -38,7 +38,10 @@ namespace jalrevik
             {
                 decimal honorarium = Convert.ToDecimal(dane[kolumny[i]]);
                 etykiety[i].Text = honorarium.ToString("c") + " + VAT";
-                cale += honorarium;
+                // H1 is the full-scope figure; the project is priced for the chosen stages, so the
+                // building fee counts once, as H2.
+                if (i > 0)
+                    cale += honorarium;
             }
             dane["honorarium_cale"] = cale;
             labelCale.Text = cale.ToString("c") + " + VAT";

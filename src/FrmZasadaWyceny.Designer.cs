@@ -43,7 +43,7 @@ namespace jalrevik
             this.label2.Text = "Honorarium oblicza się osobno dla każdego elementu opracowania, w rozdziale, do którego należy:\r\n\r\n"
                 + "- projekt budynku (H1): koszt budowy (powierzchnia × wskaźnik mGUS × wskaźnik Z) razy stawka procentowa z tabeli według kosztu budowy i kategorii obiektu; H2 to część H1 za wybrane etapy prac,\r\n\r\n"
                 + "- pozostałe opracowania: stawka z tabeli według powierzchni lub ilości oraz kategorii.\r\n\r\n"
-                + "Każde honorarium mnoży się przez współczynnik W (następny krok) i przez (1 + suma wybranych dodatków). Kwoty podawane są netto (+ VAT); raport sumuje wszystkie rozdziały.";
+                + "Honorarium mnoży się przez (1 + suma wybranych dodatków), w małej architekturze dodatki liczy się razy ich ilość. Współczynnik W (następny krok) nie dotyczy tłumaczeń, wizualizacji, animacji, elementów ogrodzenia, przyrządów terenowych, drobnych elementów i samodzielnych obiektów urządzenia terenu. Kwoty podawane są netto (+ VAT); raport sumuje rozdziały, projekt budynku jako H2.";
             // 
             // buttonWstecz
             // 

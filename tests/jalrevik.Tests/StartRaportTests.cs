@@ -81,8 +81,9 @@ namespace jalrevik.Tests
         }
 
         /// <summary>
-        /// The report shows row 0's fees and their total; FrmEdycjaRaportu's Anuluj leaves them, its
-        /// OK recomputes H1 with FrmObliczanieH1's formula and the report shows the new figures.
+        /// The report shows row 0's fees and their total, counting the building once as H2;
+        /// FrmEdycjaRaportu's Anuluj leaves them, its OK recomputes H1 with FrmObliczanieH1's formula
+        /// and H2 as the chosen stages' share of it, and the report shows the new figures.
         /// </summary>
         [Fact]
         public void ReportShowsTheFeesAndAnEditRecomputesThem()
@@ -90,7 +91,10 @@ namespace jalrevik.Tests
             baza.Start();
             weltavikDatabaseDataSet ds = MojeDane.WeltavikDataSet;
             ds.tab_dane_projektu.Rows[0].ItemArray = new object[] {
-                "Dom", "Jan Kowalski", "Anna Nowak", 37125.0, 1.0, 1100.0, 120.0, 50.0, 30.0, 20.0, 10.0, 700.0, 0.0 };
+                "Dom", "Jan Kowalski", "Anna Nowak", 37125.0, 1.0, 1100.0, 120.0, 50.0, 30.0, 20.0, 10.0, 22275.0, 0.0 };
+            // Stages E1 + E2, 20 + 40 = 60 %: H2 = 0.6 * 37125 = 22275, as stored above.
+            ds.tab_etapy_prac_wybrane.Rows.Add(null, "E1", "Koncepcja", 1, 20);
+            ds.tab_etapy_prac_wybrane.Rows.Add(null, "E2", "Projekt budowlany", 1, 40);
             // Split 20 + 40 + 15 = 75 %, as FrmProcPodzProj may leave it.
             ds.tab_proc_podz_proj.Rows[2]["wartosc_procentowa"] = 15;
             // Building: 100 m2, mGUS 3000, Z 1.2, procent 12.5, surcharges 0.1:
@@ -130,14 +134,15 @@ namespace jalrevik.Tests
                 new FrmRaport().ShowDialog();
                 Assert.Equal(0, d.Pozostale);
             }
-            // 37125 + 700 + 1100 + 120 + 50 + 30 + 20 + 10 = 39155.
-            Assert.Equal(new[] { Kwota(37125), Kwota(700), Kwota(1100), Kwota(120), Kwota(50), Kwota(30), Kwota(20), Kwota(10), Kwota(39155) }, przed);
+            // H2 and the rest, without H1: 22275 + 1100 + 120 + 50 + 30 + 20 + 10 = 23605.
+            Assert.Equal(new[] { Kwota(37125), Kwota(22275), Kwota(1100), Kwota(120), Kwota(50), Kwota(30), Kwota(20), Kwota(10), Kwota(23605) }, przed);
             Assert.Equal(DialogResult.Cancel, anuluj);
             Assert.Equal(przed, poAnuluj);
             Assert.Equal(20.0.ToString(), honorariumMalej);
-            // 200 m2: H1 = 200 * 3000 * 1.2 * 0.125 * 0.75 * 1.1 = 74250; total 39155 - 37125 + 74250 = 76280.
-            Assert.Equal(new[] { Kwota(74250), Kwota(700), Kwota(1100), Kwota(120), Kwota(50), Kwota(30), Kwota(20), Kwota(10), Kwota(76280) }, po);
-            Assert.Equal(76280, (double)ds.tab_dane_projektu.Rows[0]["honorarium_cale"], 2);
+            // 200 m2: H1 = 200 * 3000 * 1.2 * 0.125 * 0.75 * 1.1 = 74250, H2 = 0.6 * 74250 = 44550;
+            // total 44550 + 1330 = 45880.
+            Assert.Equal(new[] { Kwota(74250), Kwota(44550), Kwota(1100), Kwota(120), Kwota(50), Kwota(30), Kwota(20), Kwota(10), Kwota(45880) }, po);
+            Assert.Equal(45880, (double)ds.tab_dane_projektu.Rows[0]["honorarium_cale"], 2);
         }
     }
 }
