@@ -6,8 +6,8 @@ namespace jalrevik
 {
     /// <summary>
     /// The report: the project's data and the fee of each chapter from row 0 of tab_dane_projektu,
-    /// with their total (H2 standing for the building fee), which is kept in honorarium_cale. "Edytuj" opens FrmEdycjaRaportu, which
-    /// recomputes the fees; the report then shows them again.
+    /// with their total (H2 standing for the building fee), which is kept in honorarium_cale.
+    /// "Edytuj" opens FrmEdycjaRaportu, which recomputes the fees; the report then shows them again.
     /// </summary>
     public partial class FrmRaport : Form
     {
