@@ -25,9 +25,6 @@ namespace jalrevik
 
             int mTop = 0;
 
-            // The working table is emptied first so each opening rebuilds the entries from the
-            // shared tab_dodatki_16 rows alone; without this, earlier rows would stay listed.
-            MojeDane.WeltavikDataSet.tab_dodatki_16_obliczenia.Clear();
             foreach (weltavikDatabaseDataSet.tab_dodatki_16Row row in MojeDane.WeltavikDataSet.tab_dodatki_16)
             {
                 var newDodatki16 = new Dodatki16
@@ -58,6 +55,10 @@ namespace jalrevik
         private void buttonDalej_Click(object sender, EventArgs e)
         {
             weltavikDatabaseDataSet.tab_dodatki_16Row drow;
+
+            // The working table is emptied here rather than on opening, so it holds just the rows
+            // chosen now, and cancelling keeps the earlier confirmed entries.
+            MojeDane.WeltavikDataSet.tab_dodatki_16_obliczenia.Clear();
 
             // DialogResult is set only inside the loop, so with no row where wybor = 1 the dialog
             // stays open.

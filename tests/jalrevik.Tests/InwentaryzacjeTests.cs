@@ -109,6 +109,22 @@ namespace jalrevik.Tests
         }
 
         [Fact]
+        public void CancellingTheSurchargesAgainKeepsTheConfirmedOnes()
+        {
+            baza.Start();
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["wskaznik_w"] = 1.2;
+            // Pomiary 0.1 is confirmed, then the dialog is opened again and cancelled:
+            // 300 * 10 * 1.2 * (1 + 0.1) = 3960.
+            Rozdzial("radioButtonInwBudowlana", f =>
+            {
+                Dialogi.Kliknij(f, "button1");
+                Wpisz("Kamienica", "300", "radioButtonKat2", true)(f);
+            }, PierwszyDodatek, f => Dialogi.Kliknij(f, "buttonAnuluj"));
+
+            Assert.Equal(3960, (double)MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[0]["honorarium_za_inwentaryzacje"], 2);
+        }
+
+        [Fact]
         public void FrmInwentInsRefusesAnEmptyNameOrABadAreaWithoutLeavingARow()
         {
             baza.Start();
