@@ -34,10 +34,10 @@ namespace jalrevik
             // unset.
             if(textBoxNazwa.Text != "")
             {
-            // Reads row 0 of tab_mala_drobne, so that table must hold at least one row. The column
+            // Reads row 0 of tab_mala_samodzielne, so that table must hold at least one row. The column
             // is named by the chosen category, and the value is scaled by 1000, so a stored 2.5
             // becomes 2500. The parse uses the current culture.
-            tmpCenaKatDodatek = 1000*(float.Parse(MojeDane.WeltavikDataSet.tab_mala_drobne.Rows[0][kategoriaSamodzielnego].ToString()));
+            tmpCenaKatDodatek = 1000*(float.Parse(MojeDane.WeltavikDataSet.tab_mala_samodzielne.Rows[0][kategoriaSamodzielnego].ToString()));
             tmpNazwa = textBoxNazwa.Text;
             MojeDane.WeltavikDataSet.tab_mala_architektura.Addtab_mala_architekturaRow(tmpNazwa, 0, 0, tmpCenaKatDodatek);
             DialogResult = DialogResult.OK;
