@@ -60,6 +60,8 @@ namespace jalrevik
                 float _hyp = 0;
                 float _yh = 0;
                 float _yp = 0;
+                bool jestWyzej = false;
+                bool jestNizej = false;
                 
                 labelKon.Text = "Projekt koncepcyjny = " + MojeDane.WeltavikDataSet.tab_proc_podz_proj.Rows[0]["wartosc_procentowa"].ToString() + "%";
                 labelBud.Text = "Projekt budowlany = " + MojeDane.WeltavikDataSet.tab_proc_podz_proj.Rows[1]["wartosc_procentowa"].ToString() + "%";
@@ -75,6 +77,7 @@ namespace jalrevik
                         {
                             _xh = float.Parse(tabrow1[Sql].ToString());
                             _yh = float.Parse(tabrow1.wielkosc_kosztu_inwestycji.ToString());
+                            jestWyzej = true;
                         }
                         catch (FormatException)
                         {
@@ -103,13 +106,20 @@ namespace jalrevik
                     {
                         _hyp = float.Parse(tabrow1[Sql].ToString());
                         _yp = float.Parse(tabrow1.wielkosc_kosztu_inwestycji.ToString());
+                        jestNizej = true;
                         break;
                     }
                 }
                 // Linear interpolation between the table rows on either side of kosztbud. For
                 // example, kosztbud 150, row above (_yh 200, _xh 10), row below (_yp 100, _hyp 12)
-                // gives 50/100*2+10 = 11. If no row lies above or below, that pair stays 0.
-                procent = ((_yh - kosztbud) / (_yh - _yp) * (_hyp - _xh)) + _xh;
+                // gives 50/100*2+10 = 11. If no row lies above or below, the percentage of the
+                // nearest row on the other side is used.
+                if (!jestWyzej)
+                    procent = _hyp;
+                else if (!jestNizej)
+                    procent = _xh;
+                else
+                    procent = ((_yh - kosztbud) / (_yh - _yp) * (_hyp - _xh)) + _xh;
                 
                 // suma is declared inside the building loop, so each building sums the surcharges
                 // afresh.

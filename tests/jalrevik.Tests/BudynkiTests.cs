@@ -195,6 +195,9 @@ namespace jalrevik.Tests
             // Two buildings in the working table, as the database may hand them over at start.
             ds.tab_tymczasowa.Addtab_tymczasowaRow("A", 200, 2970, 1, 3, 0, 0);
             ds.tab_tymczasowa.Addtab_tymczasowaRow("B", 100, 2000, 1, 1, 0, 0);
+            // Costs below the smallest and above the largest in the table.
+            ds.tab_tymczasowa.Addtab_tymczasowaRow("C", 20, 2970, 1, 1, 0, 0);
+            ds.tab_tymczasowa.Addtab_tymczasowaRow("D", 20000, 3000, 1, 1, 0, 0);
 
             using (new Dialogi(f => f.DialogResult = DialogResult.Cancel))
                 new FrmObliczanieH1().ShowDialog();
@@ -203,6 +206,10 @@ namespace jalrevik.Tests
             // category 1: (500000 - 200000) / 400000 x (14 - 10) + 10 = 13 %.
             Assert.Equal(11.624, (double)ds.tab_tymczasowa.Rows[0]["procent"], 3);
             Assert.Equal(13.0, (double)ds.tab_tymczasowa.Rows[1]["procent"], 3);
+            // C: 59400 lies below 100000, so it takes that row's 14 %; D: 60000000 lies above
+            // 50000000, so it takes that row's 4 %.
+            Assert.Equal(14.0, (double)ds.tab_tymczasowa.Rows[2]["procent"], 3);
+            Assert.Equal(4.0, (double)ds.tab_tymczasowa.Rows[3]["procent"], 3);
         }
     }
 }
