@@ -35,11 +35,11 @@ namespace jalrevik
             //======================================================================
             //liczenie
 
-            float monkey = 0;
+            decimal monkey = 0;
             // Every recorded survey counts toward the total; with no rows the total stays 0.
             foreach (weltavikDatabaseDataSet.tab_inwentaryzacjeRow row in MojeDane.WeltavikDataSet.tab_inwentaryzacje)
             {
-                monkey += float.Parse(row.honorarium_za_inwentaryzacje.ToString());
+                monkey += decimal.Parse(row.honorarium_za_inwentaryzacje.ToString());
             }
 
             decimal wynik;
