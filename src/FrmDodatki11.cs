@@ -19,7 +19,6 @@ namespace jalrevik
         {
             this.tab_dodatki_11TableAdapter.Fill(this.weltavikDatabaseDataSet.tab_dodatki_11);
             int y = 0;
-            MojeDane.WeltavikDataSet.tab_dodatki_11_obliczenia.Clear();
             foreach (weltavikDatabaseDataSet.tab_dodatki_11Row r29 in MojeDane.WeltavikDataSet.tab_dodatki_11)
             {
                 Dodatki11 d = new Dodatki11();
@@ -38,6 +37,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_11_obliczenia.Clear();
             weltavikDatabaseDataSet.tab_dodatki_11Row row;
 
             DataRow[] rows = MojeDane.WeltavikDataSet.tab_dodatki_11.Select("wybor = 1");

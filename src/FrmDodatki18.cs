@@ -23,8 +23,6 @@ namespace jalrevik
             this.tab_dodatki_18TableAdapter.Fill(this.weltavikDatabaseDataSet.tab_dodatki_18);
             int vertpos = 0;
 
-            // Cleared on every open, so repeated openings do not pile up earlier selections.
-            MojeDane.WeltavikDataSet.tab_dodatki_18_obliczenia.Clear();
 
             foreach (weltavikDatabaseDataSet.tab_dodatki_18Row row in MojeDane.WeltavikDataSet.tab_dodatki_18)
             {
@@ -47,6 +45,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_18_obliczenia.Clear();
             weltavikDatabaseDataSet.tab_dodatki_18Row wiersz;
             // The value array below must follow the column order of tab_dodatki_18_obliczenia.
             System.Data.DataRow[] wiersze = MojeDane.WeltavikDataSet.tab_dodatki_18.Select("wybor = 1");

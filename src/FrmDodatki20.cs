@@ -20,9 +20,6 @@ namespace jalrevik
         {
             int vertpos = 0;
 
-            // The calculation table is emptied on every open, so only the choices from the latest
-            // Next click end up in it.
-            MojeDane.WeltavikDataSet.tab_dodatki_20_obliczenia.Clear();
 
             foreach (weltavikDatabaseDataSet.tab_dodatki_20Row row in MojeDane.WeltavikDataSet.tab_dodatki_20)
             {
@@ -43,6 +40,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_20_obliczenia.Clear();
             // Only rows whose wybor is 1 are copied, in the column order of the calculation table.
             DataRow[] wiersze = MojeDane.WeltavikDataSet.tab_dodatki_20.Select("wybor = 1");
 

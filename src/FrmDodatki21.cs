@@ -19,8 +19,6 @@ namespace jalrevik
         {
             int vertpos = 0;
 
-            // Only the choices from the latest Dalej click end up in the calculation table.
-            MojeDane.WeltavikDataSet.tab_dodatki_21_obliczenia.Clear();
 
             foreach (weltavikDatabaseDataSet.tab_dodatki_21Row row in MojeDane.WeltavikDataSet.tab_dodatki_21)
             {
@@ -40,6 +38,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_21_obliczenia.Clear();
             weltavikDatabaseDataSet.tab_dodatki_21Row wiersz;
             DataRow[] wiersze = MojeDane.WeltavikDataSet.tab_dodatki_21.Select("wybor = 1");
 

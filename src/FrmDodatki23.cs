@@ -19,8 +19,6 @@ namespace jalrevik
         {
             int vertpos = 0;
 
-            // Only the choices from the latest Dalej click end up in the calculation table.
-            MojeDane.WeltavikDataSet.tab_dodatki_23_obliczenia.Clear();
 
             foreach (weltavikDatabaseDataSet.tab_dodatki_23Row row in MojeDane.WeltavikDataSet.tab_dodatki_23)
             {
@@ -40,6 +38,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_23_obliczenia.Clear();
             weltavikDatabaseDataSet.tab_dodatki_23Row wiersz;
             DataRow[] wiersze = MojeDane.WeltavikDataSet.tab_dodatki_23.Select("wybor = 1");
 

@@ -27,9 +27,6 @@ namespace jalrevik
             this.tab_dodatki_25TableAdapter.Fill(this.weltavikDatabaseDataSet.tab_dodatki_25);
 
             int yCoord = 0;
-            // Emptying the calculation table on every load means it only ever holds the picks from
-            // this showing of the dialog.
-            MojeDane.WeltavikDataSet.tab_dodatki_25_obliczenia.Clear();
 
             // Rows are stacked top to bottom; each control's Top is the running sum of the heights
             // placed before it.
@@ -57,6 +54,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_25_obliczenia.Clear();
             // Selects by the wybor flag the row controls maintain, not by reading the checkboxes.
             DataRow[] result = MojeDane.WeltavikDataSet.tab_dodatki_25.Select("wybor = 1");
 

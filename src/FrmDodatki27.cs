@@ -23,9 +23,6 @@ namespace jalrevik
             this.tab_dodatki_27TableAdapter.Fill(this.weltavikDatabaseDataSet.tab_dodatki_27);
 
             int top = 0;
-            // The shared calculation table is emptied on every opening, so rows copied on an
-            // earlier visit are dropped.
-            MojeDane.WeltavikDataSet.tab_dodatki_27_obliczenia.Clear();
 
             foreach (weltavikDatabaseDataSet.tab_dodatki_27Row d27 in MojeDane.WeltavikDataSet.tab_dodatki_27)
 	        {
@@ -49,6 +46,8 @@ namespace jalrevik
         #region event handlery klik
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_27_obliczenia.Clear();
             //w wierszach tabdodatki27, którym wygenerowałem obliczenia przypisuję wyboor = 0
             weltavikDatabaseDataSet.tab_dodatki_27Row[] rows;
             //wiersze, którym zostały wygenerowane obliczenia przepisuję do tabeli obliczen

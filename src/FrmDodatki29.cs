@@ -26,9 +26,6 @@ namespace jalrevik
             this.tab_dodatki_29TableAdapter.Fill(this.weltavikDatabaseDataSet.tab_dodatki_29);
             int vertpos = 0;
 
-            // The calculation table is emptied on every open, so only the choices from the latest
-            // Next click end up in it.
-            MojeDane.WeltavikDataSet.tab_dodatki_29_obliczenia.Clear();
 
             foreach (weltavikDatabaseDataSet.tab_dodatki_29Row row in MojeDane.WeltavikDataSet.tab_dodatki_29)
             {
@@ -53,6 +50,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_29_obliczenia.Clear();
             weltavikDatabaseDataSet.tab_dodatki_29Row wiersz;
             // Only rows whose wybor is 1 are copied, in the column order of the calculation table.
             DataRow[] wiersze = MojeDane.WeltavikDataSet.tab_dodatki_29.Select("wybor = 1");

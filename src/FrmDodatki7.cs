@@ -21,8 +21,6 @@ namespace jalrevik
         {
             int mTop = 0;
 
-            // Emptied first, so each opening rebuilds the entries from tab_dodatki_7 alone.
-            MojeDane.WeltavikDataSet.tab_dodatki7_obliczenia.Clear();
             foreach (weltavikDatabaseDataSet.tab_dodatki_7Row row in MojeDane.WeltavikDataSet.tab_dodatki_7)
             {
                 var newDodatki7 = new Dodatki7
@@ -48,6 +46,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki7_obliczenia.Clear();
             weltavikDatabaseDataSet.tab_dodatki_7Row drow;
 
             // As in FrmDodatki16: with no row where wybor = 1 the dialog stays open.

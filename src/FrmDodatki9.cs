@@ -250,9 +250,6 @@ namespace jalrevik
             int tempTop = 0;
 
             
-            // The working table is emptied on every load, so it only ever holds the extras
-            // confirmed in this pass of the dialog.
-            MojeDane.WeltavikDataSet.tab_dodatki_9_obliczenia.Clear();//Czyszczenie tabeli tab_dodatki_9_obliczenia funkcja programowa
 
             // Each row gets one Dodatki9 control, stacked top to bottom. The next control starts
             // where the previous one ends, e.g. heights of 25 give tops of 0, 25, 50.
@@ -279,6 +276,8 @@ namespace jalrevik
 
         private void buttonDalej_Click(object sender, System.EventArgs e)
         {
+            // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
+            MojeDane.WeltavikDataSet.tab_dodatki_9_obliczenia.Clear();//Czyszczenie tabeli tab_dodatki_9_obliczenia funkcja programowa
             // Only rows whose wybor flag is exactly 1 are copied to the working table.
             DataRow[] podana_praca = MojeDane.WeltavikDataSet.tab_dodatki_9.Select("wybor = 1");
 
