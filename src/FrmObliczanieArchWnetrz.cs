@@ -50,8 +50,8 @@ namespace jalrevik
         {
             MojeDane.WeltavikDataSet.tab_wnetrza.Addtab_wnetrzaRow(StatyczneDane.MojeWnetrze.NazwaWnetrza, StatyczneDane.MojeWnetrze.PowierzchniaWnetrza, stawka, sumaDodatkow);
 
-            float honorWnetrz = float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_wnetrz"].ToString());
-            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_wnetrz"] = System.Convert.ToDecimal(honorWnetrz + honorarium);
+            decimal honorWnetrz = decimal.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_wnetrz"].ToString());
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_wnetrz"] = honorWnetrz + System.Convert.ToDecimal(honorarium);
 
             MojeDane.WeltavikDataSet.tab_dodatki_11_obliczenia.Clear();
 

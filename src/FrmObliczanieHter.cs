@@ -50,8 +50,8 @@ namespace jalrevik
         {
             MojeDane.WeltavikDataSet.tab_tereny.Addtab_terenyRow(StatyczneDane.MojTeren.NazwaTerenu, StatyczneDane.MojTeren.PowierzchniaTerenu, stawka, sumaDodatkow);
 
-            float honorTer = float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_hter"].ToString());
-            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_hter"] = System.Convert.ToDecimal(honorTer + honorarium);
+            decimal honorTer = decimal.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_hter"].ToString());
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_hter"] = honorTer + System.Convert.ToDecimal(honorarium);
 
             MojeDane.WeltavikDataSet.tab_dodatki_9_obliczenia.Clear();
 

@@ -63,8 +63,8 @@ namespace jalrevik
             // The accepted facade gets its own tab_elewacje row and its fee adds to the chapter's.
             MojeDane.WeltavikDataSet.tab_elewacje.Addtab_elewacjeRow(StatyczneDane.MojaKolorystykaElewacji.NazwaKolorElewacji, powierzchnia);
 
-            float honorKolor = float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_kolor"].ToString());
-            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_kolor"] = System.Convert.ToDecimal(honorKolor + honorarium);
+            decimal honorKolor = decimal.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_kolor"].ToString());
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_kolor"] = honorKolor + System.Convert.ToDecimal(honorarium);
 
             MojeDane.WeltavikDataSet.tab_dodatki_20_obliczenia.Clear();
 

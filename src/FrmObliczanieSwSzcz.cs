@@ -16,11 +16,11 @@ namespace jalrevik
             //======================================================================
             //liczenie
 
-            float suma = 0;
+            decimal suma = 0;
             // Every recorded service counts toward the chapter's fee.
             foreach (weltavikDatabaseDataSet.tab_swiadczenia_szczRow row in MojeDane.WeltavikDataSet.tab_swiadczenia_szcz)
             {
-                suma += float.Parse(row.honorarium_za_swiadczenie_szcz.ToString());
+                suma += decimal.Parse(row.honorarium_za_swiadczenie_szcz.ToString());
             }
 
             decimal wynik = System.Convert.ToDecimal(suma);
