@@ -279,12 +279,12 @@ namespace jalrevik
             // Emptied here, not on opening, so cancelling keeps the surcharges confirmed before.
             MojeDane.WeltavikDataSet.tab_dodatki_9_obliczenia.Clear();//Czyszczenie tabeli tab_dodatki_9_obliczenia funkcja programowa
             // Only rows whose wybor flag is exactly 1 are copied to the working table.
-            DataRow[] podana_praca = MojeDane.WeltavikDataSet.tab_dodatki_9.Select("wybor = 1");
+            DataRow[] wybraneDodatki = MojeDane.WeltavikDataSet.tab_dodatki_9.Select("wybor = 1");
 
 
-            for (int i = 0; i < podana_praca.Length; i++)
+            for (int i = 0; i < wybraneDodatki.Length; i++)
             {
-                weltavikDatabaseDataSet.tab_dodatki_9Row przekaz = (weltavikDatabaseDataSet.tab_dodatki_9Row)podana_praca[i];
+                weltavikDatabaseDataSet.tab_dodatki_9Row przekaz = (weltavikDatabaseDataSet.tab_dodatki_9Row)wybraneDodatki[i];
 
                 //Funkcja programowa Dodania rekordu do DataTable i DataSet
                 MojeDane.WeltavikDataSet.tab_dodatki_9_obliczenia.Rows.Add

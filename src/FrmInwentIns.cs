@@ -53,7 +53,7 @@ namespace jalrevik
         {
             float honorarium = 0;
             float stawka = 0;
-            float suma = 0;
+            float wpisanaPowierzchnia = 0;
             // Assumes the project table has at least one row; an empty table throws here.
             float wskaznik = float.Parse(MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["wskaznik_w"].ToString());
             float sumaDodatkow = 0;
@@ -82,14 +82,14 @@ namespace jalrevik
             // stays 0 and the fee becomes 0.
             if (textBoxPowierzchnia.Text != "" && textBoxNazwa.Text != "")
             {
-                if (float.TryParse(textBoxPowierzchnia.Text, out suma))
+                if (float.TryParse(textBoxPowierzchnia.Text, out wpisanaPowierzchnia))
                 {
                     // The row is added only once the input is valid; it is last, so Rows.Count - 1 addresses it below.
                     MojeDane.WeltavikDataSet.tab_inwentaryzacje.Addtab_inwentaryzacjeRow(null, 0, 0);
-                    int nrLiczykInwentaryzacji = MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows.Count;
-                    powierzchniaInwentaryzacjiIns = suma;
-                    MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[nrLiczykInwentaryzacji - 1]["nazwa_inwentaryzacji"] = textBoxNazwa.Text;
-                    MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[nrLiczykInwentaryzacji - 1]["powierzchnia_inwentaryzacji"] = textBoxPowierzchnia.Text;
+                    int liczbaInwentaryzacji = MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows.Count;
+                    powierzchniaInwentaryzacjiIns = wpisanaPowierzchnia;
+                    MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[liczbaInwentaryzacji - 1]["nazwa_inwentaryzacji"] = textBoxNazwa.Text;
+                    MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[liczbaInwentaryzacji - 1]["powierzchnia_inwentaryzacji"] = textBoxPowierzchnia.Text;
                     if (ktoryTyp == "woda")
                     {
                         foreach (weltavikDatabaseDataSet.tab_inwentaryzacje_ins_wodRow row in MojeDane.WeltavikDataSet.tab_inwentaryzacje_ins_wod)
@@ -131,7 +131,7 @@ namespace jalrevik
                     // similar.
                     decimal decimalWynik = Convert.ToDecimal(honorarium);
 
-                    MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[nrLiczykInwentaryzacji - 1]["honorarium_za_inwentaryzacje"] = decimalWynik;
+                    MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows[liczbaInwentaryzacji - 1]["honorarium_za_inwentaryzacje"] = decimalWynik;
                     DialogResult = DialogResult.OK;
                 }
                 else

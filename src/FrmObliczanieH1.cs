@@ -54,7 +54,7 @@ namespace jalrevik
                 int kategoria = int.Parse(item["kategoria_budynku"].ToString());
                 // This is the column name for the category in the cost table, for example 3 gives
                 // "kategoria_3".
-                string Sql = "kategoria_" + kategoria;
+                string kolumnaKategorii = "kategoria_" + kategoria;
 
                 float _xh = 0;
                 float _hyp = 0;
@@ -75,7 +75,7 @@ namespace jalrevik
                     {
                         try
                         {
-                            _xh = float.Parse(tabrow1[Sql].ToString());
+                            _xh = float.Parse(tabrow1[kolumnaKategorii].ToString());
                             _yh = float.Parse(tabrow1.wielkosc_kosztu_inwestycji.ToString());
                             jestWyzej = true;
                         }
@@ -104,7 +104,7 @@ namespace jalrevik
                     weltavikDatabaseDataSet.tab_koszt_inwestycji_finalRow tabrow1 = (weltavikDatabaseDataSet.tab_koszt_inwestycji_finalRow)foundRows[i];
                     if (float.Parse(tabrow1["wielkosc_kosztu_inwestycji"].ToString()) < kosztbud)
                     {
-                        _hyp = float.Parse(tabrow1[Sql].ToString());
+                        _hyp = float.Parse(tabrow1[kolumnaKategorii].ToString());
                         _yp = float.Parse(tabrow1.wielkosc_kosztu_inwestycji.ToString());
                         jestNizej = true;
                         break;

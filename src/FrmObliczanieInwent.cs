@@ -35,15 +35,15 @@ namespace jalrevik
             //======================================================================
             //liczenie
 
-            decimal monkey = 0;
+            decimal sumaHonorariow = 0;
             // Every recorded survey counts toward the total; with no rows the total stays 0.
             foreach (weltavikDatabaseDataSet.tab_inwentaryzacjeRow row in MojeDane.WeltavikDataSet.tab_inwentaryzacje)
             {
-                monkey += decimal.Parse(row.honorarium_za_inwentaryzacje.ToString());
+                sumaHonorariow += decimal.Parse(row.honorarium_za_inwentaryzacje.ToString());
             }
 
             decimal wynik;
-            wynik = System.Convert.ToDecimal(monkey);
+            wynik = System.Convert.ToDecimal(sumaHonorariow);
             // The total goes into the first project row, so tab_dane_projektu must hold at least
             // one row.
             MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_inwent"] = wynik;

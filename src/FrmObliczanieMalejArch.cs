@@ -34,7 +34,7 @@ namespace jalrevik
         void FrmObliczanieMalejArch_Load(object sender, EventArgs e)
         {
             this.tab_dane_projektuTableAdapter.Fill(this.weltavikDatabaseDataSet.tab_dane_projektu);
-            decimal m2_bud = 0;
+            decimal sumaHonorariow = 0;
             float mnoznik = 0;
             int licznik = MojeDane.WeltavikDataSet.tab_mala_architektura.Rows.Count;
             
@@ -47,7 +47,7 @@ namespace jalrevik
             {
                 // Sums the fee of every small landscape element, including the last one before its
                 // surcharge is written back.
-                m2_bud += decimal.Parse(r.honorarium_el_malej_arch.ToString());
+                sumaHonorariow += decimal.Parse(r.honorarium_el_malej_arch.ToString());
 
             }
             foreach (weltavikDatabaseDataSet.tab_dodatki_13_obliczeniaRow d13 in MojeDane.WeltavikDataSet.tab_dodatki_13_obliczenia)
@@ -61,7 +61,7 @@ namespace jalrevik
             // Both are stored on Dalej, so that closing this form and coming back through the
             // surcharges does not apply them twice.
             honorariumElementu = tempHonorarium * (1 + mnoznik);
-            honorarium = m2_bud - System.Convert.ToDecimal(tempHonorarium) + System.Convert.ToDecimal(honorariumElementu);
+            honorarium = sumaHonorariow - System.Convert.ToDecimal(tempHonorarium) + System.Convert.ToDecimal(honorariumElementu);
             // The label shows only the last element's fee after surcharge, not the total.
             decimal tempHonor = System.Convert.ToDecimal(honorariumElementu);
             labelWartosc.Text = tempHonor.ToString("c") + " + VAT";

@@ -73,10 +73,10 @@ namespace jalrevik
                 {
                     dlugoscAnimacji = dl;
                     // The row is appended only for valid input; later steps write to the last
-                    // row (icz - 1).
+                    // row (liczbaSwiadczen - 1).
                     MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Addtab_swiadczenia_szczRow(null, 0);
-                    int icz = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
-                    MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[icz - 1]["nazwa_swiadczenia_szcz"] = textBoxNazwa.Text;
+                    int liczbaSwiadczen = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows.Count;
+                    MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[liczbaSwiadczen - 1]["nazwa_swiadczenia_szcz"] = textBoxNazwa.Text;
                     // indeks is the row number in tab_swszcz_wiz_anim and kategoriaAnimacji the
                     // column name, so the table's row order must match the ten format buttons (0 =
                     // MultiMaly … 9 = Cinenon) and its columns must be named
@@ -86,7 +86,7 @@ namespace jalrevik
                     // surcharges 0.1 + 0.2 give 50 * 30 * 1.3 = 1950.
                     honorarium += suwak * dlugoscAnimacji * (1 +  dopisek);
                     decimal dziesietna = Convert.ToDecimal(honorarium);
-                    MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[icz - 1]["honorarium_za_swiadczenie_szcz"] = dziesietna;
+                    MojeDane.WeltavikDataSet.tab_swiadczenia_szcz.Rows[liczbaSwiadczen - 1]["honorarium_za_swiadczenie_szcz"] = dziesietna;
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 }
                 else MessageBox.Show("Wprowadź poprawne dane!", "UWAGA!");
