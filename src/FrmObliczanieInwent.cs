@@ -42,11 +42,9 @@ namespace jalrevik
                 sumaHonorariow += decimal.Parse(row.honorarium_za_inwentaryzacje.ToString());
             }
 
-            decimal wynik;
-            wynik = System.Convert.ToDecimal(sumaHonorariow);
             // The total goes into the first project row, so tab_dane_projektu must hold at least
             // one row.
-            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_inwent"] = wynik;
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_inwent"] = sumaHonorariow;
 
 
 

@@ -71,8 +71,7 @@ namespace jalrevik
         {
             int licznik = MojeDane.WeltavikDataSet.tab_mala_architektura.Rows.Count;
             MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[licznik - 1]["honorarium_el_malej_arch"] = honorariumElementu;
-            decimal zaokraglonyHonorarium = System.Convert.ToDecimal(honorarium);
-            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_malej"] = zaokraglonyHonorarium;
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_malej"] = honorarium;
             this.DialogResult = DialogResult.OK;
         }
 

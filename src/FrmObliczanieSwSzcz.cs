@@ -23,8 +23,7 @@ namespace jalrevik
                 suma += decimal.Parse(row.honorarium_za_swiadczenie_szcz.ToString());
             }
 
-            decimal wynik = System.Convert.ToDecimal(suma);
-            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_swszcz"] = wynik;
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_swszcz"] = suma;
 
             //======================================================================
             //wyświetlanie
