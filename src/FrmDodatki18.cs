@@ -23,7 +23,6 @@ namespace jalrevik
             this.tab_dodatki_18TableAdapter.Fill(this.weltavikDatabaseDataSet.tab_dodatki_18);
             int vertpos = 0;
 
-
             foreach (weltavikDatabaseDataSet.tab_dodatki_18Row row in MojeDane.WeltavikDataSet.tab_dodatki_18)
             {
                 Dodatki18 ctrl = new Dodatki18();

@@ -20,7 +20,6 @@ namespace jalrevik
         {
             int vertpos = 0;
 
-
             foreach (weltavikDatabaseDataSet.tab_dodatki_20Row row in MojeDane.WeltavikDataSet.tab_dodatki_20)
             {
                 Dodatki20 ctrl = new Dodatki20();

@@ -19,7 +19,6 @@ namespace jalrevik
         {
             int vertpos = 0;
 
-
             foreach (weltavikDatabaseDataSet.tab_dodatki_21Row row in MojeDane.WeltavikDataSet.tab_dodatki_21)
             {
                 Dodatki21 ctrl = new Dodatki21();

@@ -19,7 +19,6 @@ namespace jalrevik
         {
             int vertpos = 0;
 
-
             foreach (weltavikDatabaseDataSet.tab_dodatki_23Row row in MojeDane.WeltavikDataSet.tab_dodatki_23)
             {
                 Dodatki23 ctrl = new Dodatki23();

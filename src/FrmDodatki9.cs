@@ -249,8 +249,6 @@ namespace jalrevik
 
             int tempTop = 0;
 
-            
-
             // Each row gets one Dodatki9 control, stacked top to bottom. The next control starts
             // where the previous one ends, e.g. heights of 25 give tops of 0, 25, 50.
             foreach (weltavikDatabaseDataSet.tab_dodatki_9Row tempRow in MojeDane.WeltavikDataSet.tab_dodatki_9)
