@@ -53,9 +53,8 @@ namespace jalrevik
                     row.wybor, 
                     row.wielkosc_dodatku_11, 
                     row.kod_dodatku});
-
-                this.DialogResult = DialogResult.OK;
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         private void buttonAnuluj_Click(object sender, EventArgs e)

@@ -60,15 +60,13 @@ namespace jalrevik
             // chosen now, and cancelling keeps the earlier confirmed entries.
             MojeDane.WeltavikDataSet.tab_dodatki_16_obliczenia.Clear();
 
-            // DialogResult is set only inside the loop, so with no row where wybor = 1 the dialog
-            // stays open.
             foreach (DataRow mRow in MojeDane.WeltavikDataSet.tab_dodatki_16.Select("wybor = 1"))
             {
                 drow = (weltavikDatabaseDataSet.tab_dodatki_16Row) mRow;
                 MojeDane.WeltavikDataSet.tab_dodatki_16_obliczenia.Rows.Add(drow.id_dodatku_16, drow.nazwa_dodatku_16, drow.opis_dodatku_16,
                                                                        drow.wybor, drow.wielkosc_dodatku_16, drow.kod_dodatku);
-                DialogResult = DialogResult.OK;
             }
+            DialogResult = DialogResult.OK;
             
         }
 

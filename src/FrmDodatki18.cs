@@ -61,10 +61,8 @@ namespace jalrevik
                     , wiersz.wielkosc_dodatku_18
                     , wiersz.kod_dodatku
                 });
-                // Reached only when at least one row is ticked; otherwise Next leaves the dialog
-                // open.
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
 
         }
         private void buttonAnuluj_Click(object sender, EventArgs e)

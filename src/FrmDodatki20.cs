@@ -55,10 +55,8 @@ namespace jalrevik
                     , wiersz.wielkosc_dodatku_20
                     , wiersz.kod_dodatku
                 });
-                // As in the other surcharge dialogs, the dialog closes with OK only when at least
-                // one row is ticked.
-                this.DialogResult = DialogResult.OK;
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         private void buttonAnuluj_Click(object sender, EventArgs e)

@@ -53,9 +53,8 @@ namespace jalrevik
                     , wiersz.wielkosc_dodatku_23
                     , wiersz.kod_dodatku
                 });
-                // As in FrmDodatki29, the dialog closes with OK only when a row is ticked.
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void buttonAnuluj_Click(object sender, EventArgs e)

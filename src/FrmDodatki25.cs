@@ -63,10 +63,8 @@ namespace jalrevik
             {
                 weltavikDatabaseDataSet.tab_dodatki_25Row foundRow = (weltavikDatabaseDataSet.tab_dodatki_25Row)result[i];
                 MojeDane.WeltavikDataSet.tab_dodatki_25_obliczenia.Rows.Add(foundRow.id_dodatku_25, foundRow.nazwa_dodatku_25, foundRow.opis_dodatku_25, foundRow.wybor, foundRow.wielkosc_dodatku_25, foundRow.kod_dodatku);
-                // DialogResult is set only inside the loop, so the dialog closes with OK only when
-                // at least one row is ticked.
-                DialogResult = DialogResult.OK;
             }
+            DialogResult = DialogResult.OK;
         }
 
         private void buttonAnuluj_Click(object sender, EventArgs e)

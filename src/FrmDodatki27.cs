@@ -65,10 +65,8 @@ namespace jalrevik
                     rows[i].wielkosc_dodatku_27,
                     rows[i].kod_dodatku
                 });
-                // This is set only when at least one row is chosen. With none, the dialog stays
-                // open and nothing is copied.
-                DialogResult = DialogResult.OK;
             }
+            DialogResult = DialogResult.OK;
 
             //wartości tabeli dodatków ustawiam na 0
             rows = (weltavikDatabaseDataSet.tab_dodatki_27Row[])(MojeDane.WeltavikDataSet.tab_dodatki_27.Select("wybor > 0"));

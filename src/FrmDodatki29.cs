@@ -67,10 +67,8 @@ namespace jalrevik
                     , wiersz.wielkosc_dodatku_29
                     , wiersz.kod_dodatku
                 });
-                // DialogResult is set only inside the loop, so with no ticked rows the dialog
-                // stays open.
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
             
         }
         private void buttonAnuluj_Click(object sender, EventArgs e)

@@ -50,14 +50,13 @@ namespace jalrevik
             MojeDane.WeltavikDataSet.tab_dodatki7_obliczenia.Clear();
             weltavikDatabaseDataSet.tab_dodatki_7Row drow;
 
-            // As in FrmDodatki16: with no row where wybor = 1 the dialog stays open.
             foreach (DataRow mRow in MojeDane.WeltavikDataSet.tab_dodatki_7.Select("wybor = 1"))
             {
                 drow = (weltavikDatabaseDataSet.tab_dodatki_7Row) mRow;
                 MojeDane.WeltavikDataSet.tab_dodatki7_obliczenia.Rows.Add(drow.id_dodatku_7, drow.nazwa_dodatku_7, drow.opis_dodatku_7,
                                                                        drow.wybor, drow.wielkosc_dodatku_7, drow.kod_dodatku);
-                DialogResult = DialogResult.OK;
             }
+            DialogResult = DialogResult.OK;
         }
 
         private void buttonAnuluj_Click(object sender, EventArgs e)

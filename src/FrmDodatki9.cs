@@ -295,10 +295,9 @@ namespace jalrevik
                         przekaz.kod_dodatku
 
                     );
-
-                // Setting DialogResult closes the modal dialog and reports OK to the caller.
-                this.DialogResult = DialogResult.OK;
             }
+            // Setting DialogResult closes the modal dialog and reports OK to the caller.
+            this.DialogResult = DialogResult.OK;
         }
 
 
