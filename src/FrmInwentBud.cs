@@ -42,11 +42,9 @@ namespace jalrevik
             {
                 foreach (weltavikDatabaseDataSet.tab_inwentaryzacje_budowlaneRow row in MojeDane.WeltavikDataSet.tab_inwentaryzacje_budowlane)
                 {
+                    stawka = (double)row[kategoria];
                     if (row.powierzchnia >= powierzchnia)
-                    {
-                        stawka = (double)row[kategoria];
                         break;
-                    }
                 }
 
                 double honorarium = powierzchnia * stawka * wskaznik * (1 + sumaDodatkow);

@@ -78,8 +78,8 @@ namespace jalrevik
                 ktoryTyp = "el";
 
             // The rate is taken from the first row whose area is at or above the entered area, so
-            // rows must be ordered by ascending area. If the area exceeds every row, the rate
-            // stays 0 and the fee becomes 0.
+            // rows must be ordered by ascending area. If the area exceeds every row, the last
+            // row's rate holds.
             if (textBoxPowierzchnia.Text != "" && textBoxNazwa.Text != "")
             {
                 if (float.TryParse(textBoxPowierzchnia.Text, out wpisanaPowierzchnia))
@@ -94,33 +94,27 @@ namespace jalrevik
                     {
                         foreach (weltavikDatabaseDataSet.tab_inwentaryzacje_ins_wodRow row in MojeDane.WeltavikDataSet.tab_inwentaryzacje_ins_wod)
                         {
+                            stawka = float.Parse(row[kategoriaInwentaryzacjiIns].ToString());
                             if (float.Parse(row.powierzchnia.ToString()) >= powierzchniaInwentaryzacjiIns)
-                            {
-                                stawka = float.Parse(row[kategoriaInwentaryzacjiIns].ToString());
                                 break;
-                            }
                         }
                     }
                     else if (ktoryTyp == "kan")
                     {
                         foreach (weltavikDatabaseDataSet.tab_inwentaryzacje_ins_kanRow row in MojeDane.WeltavikDataSet.tab_inwentaryzacje_ins_kan)
                         {
+                            stawka = float.Parse(row[kategoriaInwentaryzacjiIns].ToString());
                             if (float.Parse(row.powierzchnia.ToString()) >= powierzchniaInwentaryzacjiIns)
-                            {
-                                stawka = float.Parse(row[kategoriaInwentaryzacjiIns].ToString());
                                 break;
-                            }
                         }
                     }
                     else if (ktoryTyp == "el")
                     {
                         foreach (weltavikDatabaseDataSet.tab_inwentaryzacje_ins_elRow row in MojeDane.WeltavikDataSet.tab_inwentaryzacje_ins_el)
                         {
+                            stawka = float.Parse(row[kategoriaInwentaryzacjiIns].ToString());
                             if (float.Parse(row.powierzchnia.ToString()) >= powierzchniaInwentaryzacjiIns)
-                            {
-                                stawka = float.Parse(row[kategoriaInwentaryzacjiIns].ToString());
                                 break;
-                            }
                         }
                     }
 

@@ -40,12 +40,10 @@ namespace jalrevik
                     foreach (weltavikDatabaseDataSet.tab_mala_boiskaRow tabelka in MojeDane.WeltavikDataSet.tab_mala_boiska)
                     {
                         // The first row whose area is at least the entered one supplies the rate
-                        // (rows in ascending order); past the last row the fee is 0.
+                        // (rows in ascending order); past the last row, the last row's rate holds.
+                        wartoscZTabeli = float.Parse(tabelka[kategoria].ToString());
                         if (tabelka.powierzchnia_boiska >= miara)
-                        {
-                            wartoscZTabeli = float.Parse(tabelka[kategoria].ToString());
                             break;
-                        }
                     }
 
                     doZaplaty = miara * wartoscZTabeli * wskaznikW;

@@ -47,12 +47,10 @@ namespace jalrevik
                     foreach (System.Data.DataRow tabelka in tabela.Rows)
                     {
                         // The first row whose length is at least the entered one supplies the rate
-                        // (rows in ascending order); past the last row the fee is 0.
+                        // (rows in ascending order); past the last row, the last row's rate holds.
+                        wartoscZTabeli = float.Parse(tabelka[kategoria].ToString());
                         if ((double)tabelka["dlugosc_murku"] >= miara)
-                        {
-                            wartoscZTabeli = float.Parse(tabelka[kategoria].ToString());
                             break;
-                        }
                     }
 
                     doZaplaty = miara * wartoscZTabeli * wskaznikW;

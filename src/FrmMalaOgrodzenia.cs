@@ -56,12 +56,10 @@ namespace jalrevik
                     {
                         // The first row whose length is at least the entered length supplies the
                         // rate, so the table must be sorted by ascending length. With no such row,
-                        // wartoscZTabeli stays 0 and the fee is 0.
+                        // the last row's rate holds.
+                        wartoscZTabeli = float.Parse(tabelka[kategoriaOgrodzenia].ToString());
                         if (float.Parse(tabelka.dlugosc_ogrodzenia.ToString()) >= dlugoscOgrodzenia)
-                        {
-                            wartoscZTabeli = float.Parse(tabelka[kategoriaOgrodzenia].ToString());
                             break;
-                        }
                     }
 
                     // Example: 120 m, table rate 15, coefficient 1.2 gives 120 * 15 * 1.2 = 2160.

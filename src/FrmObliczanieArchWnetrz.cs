@@ -33,11 +33,9 @@ namespace jalrevik
 
             foreach (weltavikDatabaseDataSet.tab_kategorie_arch_wnetrzRow row in MojeDane.WeltavikDataSet.tab_kategorie_arch_wnetrz)
             {
+                stawka = float.Parse(row[StatyczneDane.MojeWnetrze.KategoriaWnetrza].ToString());
                 if (float.Parse(row.powierzchnia.ToString()) >= powierzchnia)
-                {
-                    stawka = float.Parse(row[StatyczneDane.MojeWnetrze.KategoriaWnetrza].ToString());
                     break;
-                }
             }
 
             honorarium = stawka * wskaznikW * powierzchnia * (1 + sumaDodatkow);

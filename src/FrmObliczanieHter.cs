@@ -33,11 +33,9 @@ namespace jalrevik
 
             foreach (weltavikDatabaseDataSet.tab_zagospodarowanie_terenuRow row in MojeDane.WeltavikDataSet.tab_zagospodarowanie_terenu)
             {
+                stawka = float.Parse(row[StatyczneDane.MojTeren.KategoriaTerenu].ToString());
                 if (float.Parse(row.powierzchnia.ToString()) >= powierzchnia)
-                {
-                    stawka = float.Parse(row[StatyczneDane.MojTeren.KategoriaTerenu].ToString());
                     break;
-                }
             }
 
             honorarium = stawka * wskaznikW * powierzchnia * (1 + sumaDodatkow);

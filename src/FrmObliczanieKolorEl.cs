@@ -28,15 +28,13 @@ namespace jalrevik
 
             float stawka = 0;
             // The rate is taken from the first row whose area is at or above the facade's area, so
-            // rows must be ordered by ascending area. If the area exceeds every row, the rate
-            // stays 0 and the fee becomes 0.
+            // rows must be ordered by ascending area. If the area exceeds every row, the last
+            // row's rate holds.
             foreach (weltavikDatabaseDataSet.tab_kolorystyka_elewacjiRow row in MojeDane.WeltavikDataSet.tab_kolorystyka_elewacji)
             {
+                stawka = float.Parse(row[wybranaKategoria].ToString());
                 if (float.Parse(row.powierzchnia.ToString()) >= powierzchnia)
-                {
-                    stawka = float.Parse(row[wybranaKategoria].ToString());
                     break;
-                }
             }
 
             float sumaDodatkow = 0;

@@ -145,7 +145,7 @@ namespace jalrevik
                 this.skala = 2000;
             }
 
-            if (string.IsNullOrEmpty(textBoxPowierzchnia.Text) || string.IsNullOrEmpty(textBoxNazwa.Text))
+            if (string.IsNullOrEmpty(textBoxPowierzchnia.Text) || string.IsNullOrEmpty(textBoxNazwa.Text) || this.skala == 0)
             {
                 MessageBox.Show("Wprowadź wszystkie dane!", "UWAGA!");
             }
@@ -170,36 +170,30 @@ namespace jalrevik
                         {
                             // Takes the first row whose area bound is at least the entered area,
                             // so the table must be in ascending area order. If no row is large
-                            // enough, the rate stays 0 and the fee comes out as 0.
+                            // enough, the last row's rate holds.
+                            // The category string is used directly as a column name, so it
+                            // must match a column of the rate table.
+                            wskaznikPorownawczy = float.Parse(rzad[this.kategoriaMakietyZag].ToString());
                             if (float.Parse(rzad.powierzchnia.ToString()) >= this.powierzchniaMakietyZag)
-                            {
-                                // The category string is used directly as a column name, so it
-                                // must match a column of the rate table.
-                                wskaznikPorownawczy = float.Parse(rzad[this.kategoriaMakietyZag].ToString());
                                 break;
-                            }
                         }
                     }
                     else if (this.skala == 1000)
                     {
                         foreach (weltavikDatabaseDataSet.tab_swszcz_mak_zag_1000Row rzad in MojeDane.WeltavikDataSet.tab_swszcz_mak_zag_1000)
                         {
+                            wskaznikPorownawczy = float.Parse(rzad[this.kategoriaMakietyZag].ToString());
                             if (float.Parse(rzad.powierzchnia.ToString()) >= this.powierzchniaMakietyZag)
-                            {
-                                wskaznikPorownawczy = float.Parse(rzad[this.kategoriaMakietyZag].ToString());
                                 break;
-                            }
                         }
                     }
                     else if (this.skala == 2000)
                     {
                         foreach (weltavikDatabaseDataSet.tab_swszcz_mak_zag_2000Row rzad in MojeDane.WeltavikDataSet.tab_swszcz_mak_zag_2000)
                         {
+                            wskaznikPorownawczy = float.Parse(rzad[this.kategoriaMakietyZag].ToString());
                             if (float.Parse(rzad.powierzchnia.ToString()) >= this.powierzchniaMakietyZag)
-                            {
-                                wskaznikPorownawczy = float.Parse(rzad[this.kategoriaMakietyZag].ToString());
                                 break;
-                            }
                         }
                     }
                     wartoscBazowa = wskaznikPorownawczy;

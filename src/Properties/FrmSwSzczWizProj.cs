@@ -486,12 +486,11 @@ namespace jalrevik {
             
             // Takes the first row whose area threshold is at least the entered area, so the table
             // must be enumerated in ascending area order. If the area exceeds every threshold,
-            // stawka stays 0 and the fee is 0.
+            // the last row's rate holds.
             foreach (weltavikDatabaseDataSet.tab_swszcz_wiz_projRow wiersz in MojeDane.WeltavikDataSet.tab_swszcz_wiz_proj) {
-                if (float.Parse(wiersz.powierzchnia_wizualizacji.ToString()) >= powierzchniaWizualizacji) {
-                    stawka = float.Parse(wiersz[kategoriaWizualizacji].ToString());
+                stawka = float.Parse(wiersz[kategoriaWizualizacji].ToString());
+                if (float.Parse(wiersz.powierzchnia_wizualizacji.ToString()) >= powierzchniaWizualizacji)
                     break;
-                }
             }
             
             // Example: 120 m2 at a rate of 10 with surcharges of 0.2 gives 120 * 10 * 1.2 = 1440.

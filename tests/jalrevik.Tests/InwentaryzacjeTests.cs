@@ -125,6 +125,23 @@ namespace jalrevik.Tests
         }
 
         [Fact]
+        public void AnAreaAboveTheRateTableTakesItsLastRowsRate()
+        {
+            baza.Start();
+            MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["wskaznik_w"] = 1.2;
+            // 6000 m2, category 1, water: the last tab_inwentaryzacje_ins_wod row (5000) gives 1.0:
+            // 6000 * 1.0 * 1.2 = 7200.
+            Rozdzial("radioButtonInwInstalacyjna", Wpisz("Wodociąg", "6000", "radioButtonKat1", false));
+            // 20000 m2, category 1: the last tab_inwentaryzacje_budowlane row (10000) gives 4:
+            // 20000 * 4 * 1.2 = 96000.
+            Rozdzial("radioButtonInwBudowlana", Wpisz("Hala", "20000", "radioButtonKat1", false));
+
+            System.Data.DataRowCollection t = MojeDane.WeltavikDataSet.tab_inwentaryzacje.Rows;
+            Assert.Equal(7200, (double)t[0]["honorarium_za_inwentaryzacje"], 2);
+            Assert.Equal(96000, (double)t[1]["honorarium_za_inwentaryzacje"], 2);
+        }
+
+        [Fact]
         public void FrmInwentInsRefusesAnEmptyNameOrABadAreaWithoutLeavingARow()
         {
             baza.Start();

@@ -56,6 +56,15 @@ namespace jalrevik.Tests
         }
 
         [Fact]
+        public void AFacadeAboveTheRateTableTakesItsLastRowsRate()
+        {
+            baza.Start();
+            // The last row (10000 m2) gives kategoria_1 = 2: 20000 * 2 * 1.0 = 40000.
+            Elewacja("Hala", "20000", "radioButtonKat1");
+            Assert.Equal(40000.0, (double)MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_kolor"], 2);
+        }
+
+        [Fact]
         public void DalejRefusedWithoutCategoryOrName()
         {
             baza.Start();

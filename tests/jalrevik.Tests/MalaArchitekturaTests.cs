@@ -103,6 +103,23 @@ namespace jalrevik.Tests
             Assert.Equal(750, mur.honorarium_el_malej_arch, 2);
         }
 
+        /// <summary>A measure above the element's rate table takes its last row's kategoria_1 rate.</summary>
+        [Theory]
+        [InlineData(typeof(FrmMalaOgrodzenia), 6.0)]
+        [InlineData(typeof(FrmMalaMurki), 10.0)]
+        [InlineData(typeof(FrmMalaPergole), 15.0)]
+        [InlineData(typeof(FrmMalaSchodyTer), 20.0)]
+        [InlineData(typeof(FrmMalaTrybuny), 10.0)]
+        [InlineData(typeof(FrmMalaBoiska), 2.0)]
+        public void AMeasureAboveTheRateTableTakesItsLastRowsRate(System.Type forma, double stawka)
+        {
+            baza.Start();
+            Pokaz((Form)System.Activator.CreateInstance(forma), DialogResult.OK, Element("radioButtonKat1", "Duży", "20000"));
+            weltavikDatabaseDataSet.tab_mala_architekturaRow wiersz = (weltavikDatabaseDataSet.tab_mala_architekturaRow)MojeDane.WeltavikDataSet.tab_mala_architektura.Rows[0];
+            Assert.Equal(stawka, wiersz.procent);
+            Assert.Equal(20000 * stawka, wiersz.honorarium_el_malej_arch, 2);
+        }
+
         [Fact]
         public void AnElementFormRefusesAnEmptyNameOrANonNumericLengthAndLeavesNoRow()
         {

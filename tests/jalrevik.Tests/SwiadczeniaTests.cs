@@ -175,6 +175,39 @@ namespace jalrevik.Tests
             Assert.Equal(1800, t[1].honorarium_za_swiadczenie_szcz, 2);
         }
 
+        [Fact]
+        public void AModelWithoutAScaleIsRefusedAndAnAreaAboveTheRateTableTakesItsLastRowsRate()
+        {
+            baza.Start();
+            // No scale: "Wprowadź wszystkie dane!" and no row. Then 1:500, 200 ha, kategoria_1: the
+            // last tab_swszcz_mak_zag_500 row (100 ha) gives 1.0: 1000 × 200 × 1.0 = 200000.
+            Swiadczenie("radioButtonMakZagTer",
+                f =>
+                {
+                    Zaznacz(f, "radioButtonKat1");
+                    Wpisz(f, "textBoxNazwa", "Makieta osiedla");
+                    Wpisz(f, "textBoxPowierzchnia", "200");
+                    Dialogi.Kliknij(f, "buttonDalej");
+                    Zaznacz(f, "radioButton500");
+                    Dialogi.Kliknij(f, "buttonDalej");
+                },
+                Dialogi.Odpowiedz(DialogResult.OK));
+            // 12000 m², kategoria_1: the last tab_swszcz_wiz_proj row (10000 m²) gives 6: 12000 × 6 = 72000.
+            Swiadczenie("radioButtonWizProj",
+                f =>
+                {
+                    Zaznacz(f, "radioButtonKat1");
+                    Wpisz(f, "textBoxNazwa", "Wizualizacja osiedla");
+                    Wpisz(f, "textBoxPowierzchnia", "12000");
+                    Dialogi.Kliknij(f, "buttonDalej");
+                });
+
+            weltavikDatabaseDataSet.tab_swiadczenia_szczDataTable t = MojeDane.WeltavikDataSet.tab_swiadczenia_szcz;
+            Assert.Equal(2, t.Count);
+            Assert.Equal(200000, t[0].honorarium_za_swiadczenie_szcz, 2);
+            Assert.Equal(72000, t[1].honorarium_za_swiadczenie_szcz, 2);
+        }
+
         /// <summary>
         /// Dalej with the name missing (the other text field filled) shows the message and leaves
         /// no row; Wstecz then steps back.

@@ -44,6 +44,25 @@ namespace jalrevik.Tests
         }
 
         [Fact]
+        public void ASiteAboveTheRateTableTakesItsLastRowsRate()
+        {
+            baza.Start();
+            using (Dialogi d = new Dialogi(
+                f => { Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Las"; Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "200000"; Dialogi.Kliknij(f, "buttonDalej"); },
+                f => { Dialogi.Pole<RadioButton>(f, "radioButtonKat3").Checked = true; Dialogi.Kliknij(f, "buttonDalej"); },
+                f => Dialogi.Kliknij(f, "buttonDalej")))
+            {
+                Assert.Equal(DialogResult.OK, new FrmDaneTerenu().ShowDialog());
+                Assert.Equal(DialogResult.OK, new FrmDaneTerenuCz2().ShowDialog());
+                Assert.Equal(DialogResult.OK, new FrmObliczanieHter().ShowDialog());
+            }
+
+            // The last row (100000 m2) gives kategoria_3 = 3.0: 3 * 1.0 * 200000 = 600000.
+            JedenWiersz(MojeDane.WeltavikDataSet.tab_tereny.Rows, "Las", 200000.0, 3.0, 0);
+            Assert.Equal(600000.0, (double)MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_hter"]);
+        }
+
+        [Fact]
         public void DaneTerenuRefusesAMissingOrNonNumericArea()
         {
             baza.Start();

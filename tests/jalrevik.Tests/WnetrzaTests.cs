@@ -44,6 +44,25 @@ namespace jalrevik.Tests
         }
 
         [Fact]
+        public void AnInteriorAboveTheRateTableTakesItsLastRowsRate()
+        {
+            baza.Start();
+            using (Dialogi d = new Dialogi(
+                f => { Dialogi.Pole<TextBox>(f, "textBoxNazwa").Text = "Hala"; Dialogi.Pole<TextBox>(f, "textBoxPowierzchnia").Text = "20000"; Dialogi.Kliknij(f, "buttonDalej"); },
+                f => { Dialogi.Pole<RadioButton>(f, "radioButtonKat4").Checked = true; Dialogi.Kliknij(f, "buttonDalej"); },
+                f => Dialogi.Kliknij(f, "buttonDalej")))
+            {
+                Assert.Equal(DialogResult.OK, new FrmProjArchWnetrz().ShowDialog());
+                Assert.Equal(DialogResult.OK, new FrmProjArchWnetrzCz2().ShowDialog());
+                Assert.Equal(DialogResult.OK, new FrmObliczanieArchWnetrz().ShowDialog());
+            }
+
+            // The last row (10000 m2) gives kategoria_4 = 35.0: 35 * 1.0 * 20000 = 700000.
+            TerenTests.JedenWiersz(MojeDane.WeltavikDataSet.tab_wnetrza.Rows, "Hala", 20000.0, 35.0, 0);
+            Assert.Equal(700000.0, (double)MojeDane.WeltavikDataSet.tab_dane_projektu.Rows[0]["honorarium_wnetrz"]);
+        }
+
+        [Fact]
         public void ProjArchWnetrzRefusesAMissingOrNonNumericArea()
         {
             baza.Start();
